@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using TableManagement;
-using FRAMEWORK.SqlADODAL;
 using System.Windows;
 using System.Security;
 

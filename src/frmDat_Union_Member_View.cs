@@ -24,8 +24,8 @@ namespace BRAMEVIO
             // Only the exact value "0" shows "Nam". Any other value, including null or empty,
             // shows "Nữ".
             txtGIOITINH.Text = objMember.MEM_FEMALE == "0" ? "Nam" : "Nữ";
-            txtNGAYSINH.Text = clsAll.SPLIT_TIME_FROM_OBJECT(objMember.MEM_DATE_BIRTH);
-            txtVAODOAN.Text = clsAll.SPLIT_TIME_FROM_OBJECT(objMember.MEM_DATE_UNION);
+            txtNGAYSINH.Text = clsAll.SPLIT_TIME_FROM_OBJECT(objMember.MEM_DATE_BIRTH, false).Trim('\'');
+            txtVAODOAN.Text = clsAll.SPLIT_TIME_FROM_OBJECT(objMember.MEM_DATE_UNION, false).Trim('\'');
             txtDONVICONGTAC.Text = objMember.DEPT_NAME;
             txtNGUYENQUAN.Text = objMember.PROV_NAME;
             txtHOKHAU.Text = objMember.MEM_ADDRESS;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Brasarex;
+using Qk;
 using Button = System.Windows.Controls.Button;
 
 namespace BRAMEVIO

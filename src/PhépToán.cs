@@ -1,0 +1,14 @@
+namespace BRAMEVIO
+{
+    /// <summary>
+    /// Comparison used by nMaskTextBox.PhépToánSoSánh.
+    /// </summary>
+    public enum PhépToán
+    {
+        Bằng,
+        LớnHơn,
+        LớnHơnHoặcBằng,
+        NhỏHơn,
+        NhỏHơnHoặcBằng
+    }
+}

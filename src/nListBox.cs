@@ -1,0 +1,35 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace BRAMEVIO
+{
+    public class nListBox : ListBox
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        public nListBox()
+        {
+            InitializeComponent();
+        }
+
+        public nListBox(IContainer container)
+        {
+            container.Add(this);
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+    }
+}
