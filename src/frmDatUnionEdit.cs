@@ -69,6 +69,7 @@ namespace BRAMEVIO
                 clsAll.CboSetValue(cboCLASS_ID, r["CLASS_ID"].ToString());
                 this.txtTEN.Text = r["UNION_NAME"].ToString();
                 txtUNION_HDD_SERIAL.Text = r["UNION_HDD_SERIAL"].ToString();
+                txtUNION_USB_SERIAL.Text = r["UNION_USB_SERIAL"].ToString();
                 this.txtUNION_LOGIN_USER.Text = r["UNION_LOGIN_USER"].ToString();
                 objO = new DAT_UNION(r["UNION_ID"].ToString());
             }
@@ -115,6 +116,7 @@ namespace BRAMEVIO
                     objO.INSERT();
                     TreeNode nNew = new TreeNode();
                     nNew.Text = objO.UNION_NAME + " (" + objO.UNION_LOGIN_USER + ")";
+                    nNew.Tag = clsDalADO.GET_TABLE("SELECT * FROM DAT_UNION WHERE UNION_ID = @UNION_ID", clsDalADO.CreateParameter("UNION_ID", SqlDbType.Int, objO.UNION_ID)).Rows[0];
                     nodeParentAdd.Nodes.Add(nNew);
                     txtUNION_HDD_SERIAL.Text = "";
                     txtUNION_LOGIN_PASS.Text = "";
