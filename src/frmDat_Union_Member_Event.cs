@@ -67,7 +67,6 @@ namespace BRAMEVIO
             myObj.EVENT_DOCCODE = txtSOQD.Text;
              myObj.MEM_ID = xMEMID;
             myObj.REWA_ID = cboCAPQUYETDINH.SelectedValue.ToString();
-            FocusID = myObj.EVENT_ID;
             try
             {
                 // ChếĐộUpdate is set true by SUA_DU_LIEU and false by CLEAR_FORM. It decides
@@ -84,6 +83,7 @@ namespace BRAMEVIO
                     myObj.EVENT_ID = EditID;
                     myObj.UPDATE();
                 }
+                FocusID = myObj.EVENT_ID;
                 // path is non-empty only after a file was picked. The old attachment rows are
                 // deleted first, so this code leaves one file row per event.
                 if (path != "")
@@ -257,8 +257,9 @@ namespace BRAMEVIO
                 if (d == DialogResult.Yes)
                     try
                     {
-                        clsDalADO.AffectData("DELETE FROM DAT_UNION_MEMBER_EVENT");
-                        clsDalADO.AffectData("DELETE FROM DAT_UNION_MEMBER_EVENT_FILE");
+                        // Only this member's events and their files.
+                        clsDalADO.AffectData("DELETE FROM DAT_UNION_MEMBER_EVENT_FILE WHERE EVENT_ID IN (SELECT EVENT_ID FROM DAT_UNION_MEMBER_EVENT WHERE MEM_ID = @MEM_ID)", clsDalADO.CreateParameter("MEM_ID", System.Data.SqlDbType.NVarChar, xMEMID));
+                        clsDalADO.AffectData("DELETE FROM DAT_UNION_MEMBER_EVENT WHERE MEM_ID = @MEM_ID", clsDalADO.CreateParameter("MEM_ID", System.Data.SqlDbType.NVarChar, xMEMID));
                         this.LOAD_DATA(false);
                         clsAll.ShowFlashMess("Đã xoá thành công!");
                     }
