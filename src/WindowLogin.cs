@@ -246,7 +246,7 @@ namespace BRAMEVIO
 
         private void BtnHddShow_OnMouseDown(object sender, MouseButtonEventArgs e)
         {
-            frmHddShow frmShow = new frmHddShow();
+            frmHDD frmShow = new frmHDD();
             frmShow.ShowDialog();
         }
     }

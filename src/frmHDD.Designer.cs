@@ -82,7 +82,7 @@ namespace BRAMEVIO
             this.btnGHI.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnGHI.Image = ((System.Drawing.Image)(resources.GetObject("btnGHI.Image")));
             this.btnGHI.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnGHI.KiểmTraĐiềuKiện = true;
+            this.btnGHI.KiểmTraĐiềuKiện = false;
             this.btnGHI.Location = new System.Drawing.Point(109, 83);
             this.btnGHI.MàuChữ = true;
             this.btnGHI.MàuNền = true;
@@ -109,7 +109,7 @@ namespace BRAMEVIO
             this.btnKIEMTRA.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnKIEMTRA.Image = ((System.Drawing.Image)(resources.GetObject("btnKIEMTRA.Image")));
             this.btnKIEMTRA.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnKIEMTRA.KiểmTraĐiềuKiện = true;
+            this.btnKIEMTRA.KiểmTraĐiềuKiện = false;
             this.btnKIEMTRA.Location = new System.Drawing.Point(205, 83);
             this.btnKIEMTRA.MàuChữ = true;
             this.btnKIEMTRA.MàuNền = true;
