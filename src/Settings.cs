@@ -24,7 +24,7 @@ namespace Qk
 
         // This computer and the logged-in union
         public static string myComputerName = Environment.MachineName;
-        public static string myComputerHDD = string.Empty;
+        public static string myComputerHDD = clsAll.GetHddSerial();
         public static string myUserName = string.Empty;
         public static DAT_UNION objUNI;
         public static string UO_TemptFolderPath = Path.Combine(Path.GetTempPath(), "BRAMEVIO") + "\\";
