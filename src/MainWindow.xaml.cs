@@ -37,6 +37,7 @@ namespace BRAMEVIO
             btnLastActiveButton = btnLeftTrangChu;
             btnLastControl = homeTrangChu;
             homeDoanVien.OwnerWindow = this;
+            homeThongKe.OwnerWindow = this;
 
             homeDanhMuc.Visibility = Visibility.Hidden;
             homeDoanVien.Visibility = Visibility.Hidden;

@@ -99,7 +99,9 @@ namespace BRAMEVIO
                     }
                     catch
                     {
-                        Qk.Settings.WebServiceConnectionURL = File.ReadAllText(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName) + @"\BRAMEVIOConfig.xml");
+                        System.Data.DataSet dsConfig = new System.Data.DataSet();
+                        dsConfig.ReadXml(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName) + @"\BRAMEVIOConfig.xml");
+                        Qk.Settings.WebServiceConnectionURL = dsConfig.Tables[0].Select("Config_Name = 'WebService_Url'")[0]["Config_Value"].ToString();
                     }
 
                 }
@@ -194,6 +196,7 @@ namespace BRAMEVIO
             {
                 Qk.Settings.FrmLoading = new wdwLoading();
                 Qk.Settings.FrmLoading.Opacity = 1;
+                Qk.Settings.FrmLoading.Show();
                 var invoker = new ThreadStart(() =>
                 {
                     var dtUSER = clsDalADO.GET_TABLE(
