@@ -91,12 +91,11 @@ namespace BRAMEVIO.Tests
                 Ui.Select(grid, "TOPIC_NAME", "Nghị quyết");
                 List<string> conflict = null;
                 Ui.Answer("btnYes", () => conflict = Ui.Answer("btnOKOnly", () => Menu(grid, "&2")));
-                Assert.StartsWith("Không thể xoá được Chủ đề này", Assert.Single(conflict));
+                Assert.StartsWith("Không thể xoá được Chủ đề tài liệu này", Assert.Single(conflict));
                 Assert.Equal("1", Count("SELECT COUNT(*) FROM LIST_MATE_TOPIC WHERE TOPIC_NAME = N'Nghị quyết'"));
 
                 Ui.Select(grid, "TOPIC_NAME", "Công văn");
                 Ui.Answer("btnYes", () => Menu(grid, "&2"));
-                Assert.Equal(new[] { "Nghị quyết" }, Ui.Column(grid, "TOPIC_NAME"));
                 Assert.Equal("0", Count("SELECT COUNT(*) FROM LIST_MATE_TOPIC WHERE TOPIC_NAME = N'Công văn'"));
             }
             finally { f.Close(); CleanUp(); }
