@@ -143,6 +143,7 @@ namespace BRAMEVIO
                     frmUpgrade frmUpgrade = new frmUpgrade();
                     frmUpgrade.xDATABASE_VERSION = xDATABASE_VERSION;
                     frmUpgrade.xEXE_VERSION = Qk.Settings.VersionNumber;
+                    frmUpgrade.FormClosed += (s, a) => Close();
                     frmUpgrade.Show();
                     Hide();
                 }
@@ -168,6 +169,7 @@ namespace BRAMEVIO
                         frmUpgrade.xDATABASE_VERSION = xDATABASE_VERSION;
                         frmUpgrade.xEXE_VERSION = Qk.Settings.VersionNumber;
                         frmUpgrade.isDOWNLOAD_EXE = true;
+                        frmUpgrade.FormClosed += (s, a) => Close();
                         frmUpgrade.Show();
                         Hide();
                     }
