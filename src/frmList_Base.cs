@@ -83,15 +83,32 @@ namespace BRAMEVIO
         }
 
         /// <summary>
-        /// Saves the name: ID null inserts with a new ID from GETMAX, else updates that row.
-        /// Returns the ID saved.
+        /// Saves the name: ID null inserts with a new ID (max + 1), else updates that row. Returns
+        /// the ID saved. Lists with an entity class save through it; the others through this SQL.
         /// </summary>
-        protected abstract string GHI(string ID, string TEN);
+        protected virtual string GHI(string ID, string TEN)
+        {
+            if (ID == null)
+            {
+                ID = clsDalADO.GetFValue("SELECT ISNULL(MAX(" + CộtMã + "),0)+1 AS MAXID FROM " + Bảng);
+                clsDalADO.AffectData("INSERT INTO " + Bảng + " (" + CộtMã + ", " + CộtTên + ") VALUES(@ID, @TEN)",
+                    clsDalADO.CreateParameter("ID", SqlDbType.Int, ID), clsDalADO.CreateParameter("TEN", SqlDbType.NVarChar, TEN));
+            }
+            else
+            {
+                clsDalADO.AffectData("UPDATE " + Bảng + " SET " + CộtTên + " = @TEN WHERE " + CộtMã + " = @ID",
+                    clsDalADO.CreateParameter("ID", SqlDbType.Int, ID), clsDalADO.CreateParameter("TEN", SqlDbType.NVarChar, TEN));
+            }
+            return ID;
+        }
 
         /// <summary>
-        /// The name of the row with this ID, read as its entity class reads it.
+        /// The name of the row with this ID, read as its entity class (or GHI's SQL) reads it.
         /// </summary>
-        protected abstract string ĐỌC_TÊN(string ID);
+        protected virtual string ĐỌC_TÊN(string ID)
+        {
+            return clsDalADO.GetFValue("SELECT " + CộtTên + " FROM " + Bảng + " WHERE " + CộtMã + " = @ID", clsDalADO.CreateParameter("ID", SqlDbType.Int, ID));
+        }
 
         /// <summary>
         /// The rows this dialog keeps (" WHERE ..." with parameters); all rows by default.
