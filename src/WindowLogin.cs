@@ -226,7 +226,8 @@ namespace BRAMEVIO
 
                         Qk.Settings.FrmLoading.Opacity = 0;
 
-                        clsDalADO.AffectData(@"UPDATE SYS_LASTLOGIN SET USER_NAME='" + txtUser.Text.Replace("'", "''") + "' WHERE LOGIN_COMPUTER='" + Qk.Settings.myComputerName + "'");
+                        if (clsDalADO.AffectData(@"UPDATE SYS_LASTLOGIN SET USER_NAME='" + txtUser.Text.Replace("'", "''") + "' WHERE LOGIN_COMPUTER='" + Qk.Settings.myComputerName + "'") == 0)
+                            new SYS_LASTLOGIN { LOGIN_COMPUTER = Qk.Settings.myComputerName, LOGIN_HDD = Qk.Settings.myComputerHDD, USER_NAME = txtUser.Text }.INSERT();
                         Close();
                     }
                     else

@@ -870,14 +870,47 @@ namespace BRAMEVIO
 
         public static void ShowFlashMess(string MESSAGE)
         {
+            ShowFlashMess(MESSAGE, 1.5);
         }
 
         public static void ShowFlashMess(string MESSAGE, double SECOND)
         {
+            ShowFlashMess(MESSAGE, SECOND, false);
         }
 
+        /// <summary>
+        /// Hiện thông báo giữa hộp thoại đang dùng trong SECOND giây rồi tự đóng (Flashing: nhấp nháy).
+        /// Không cần bấm, không chặn hộp thoại đang dùng, hộp thoại đó vẫn giữ focus.
+        /// </summary>
         public static void ShowFlashMess(string MESSAGE, double SECOND, bool Flashing)
         {
+            // Mono không có window manager thì không biết ActiveForm: lấy hộp thoại mở sau cùng.
+            Form owner = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Name != "frmFlashMess");
+            Control focus = owner == null ? null : owner.ActiveControl ?? owner;
+            Label lbl = new Label { AutoSize = true, Text = MESSAGE, BorderStyle = BorderStyle.FixedSingle, Padding = new Padding(12), Font = new Font("Tahoma", 9.75F, FontStyle.Bold), BackColor = clsStyle.Style_OnGotFocus_Background_Color };
+            Form frm = new Form { Name = "frmFlashMess", FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, TopMost = true, Text = MESSAGE };
+            frm.Controls.Add(lbl);
+            frm.ClientSize = lbl.PreferredSize;
+            Rectangle r = owner != null ? owner.Bounds : Screen.PrimaryScreen.WorkingArea;
+            frm.Location = new Point(r.Left + (r.Width - frm.Width) / 2, r.Top + (r.Height - frm.Height) / 2);
+            DateTime end = DateTime.Now.AddSeconds(SECOND);
+            Timer t = new Timer { Interval = Flashing ? 300 : Math.Max(1, (int)(SECOND * 1000)) };
+            t.Tick += (s, e) =>
+            {
+                if (Flashing && DateTime.Now < end)
+                {
+                    Color c = lbl.ForeColor;
+                    lbl.ForeColor = lbl.BackColor;
+                    lbl.BackColor = c;
+                    return;
+                }
+                frm.Close();
+            };
+            frm.FormClosed += (s, e) => t.Dispose();
+            frm.Show(owner);
+            t.Start();
+            // Thông báo không giữ bàn phím: hộp thoại gọi làm tiếp từ chỗ cũ.
+            if (focus != null) focus.Focus();
         }
 
         /// <summary>

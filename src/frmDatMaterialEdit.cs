@@ -187,7 +187,7 @@ namespace BRAMEVIO
             DAT_MATERIAL Obj = new DAT_MATERIAL(grdListData.CurrentRow.Cells["MATE_ID"].Value.ToString());
             EditID = Obj.MATE_ID;
             FocusID = Obj.MATE_ID;
-            cboTOPIC.SelectedValue = Convert.ToInt32(Obj.TOPIC_ID);
+            cboTOPIC.SelectedValue = Obj.TOPIC_ID;
             txtTEN.Text = Obj.MATE_NAME;
             btnGHI.ChếĐộUpdate = true;
             txtTEN.Focus();

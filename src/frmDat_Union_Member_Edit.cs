@@ -39,15 +39,6 @@ namespace BRAMEVIO
             cbo.SetDataSource(clsDalADO.GET_BIND_BOX(SQL, p));
         }
 
-        /// <summary>
-        /// Selects the row whose id is the given text (blank row when none); the ids are read as
-        /// text and the lists hold numbers, which Mono's SelectedValue does not match.
-        /// </summary>
-        private static void CHON(nComboBox cbo, string value)
-        {
-            cbo.SelectedIndex = Math.Max(0, cbo.Items.Cast<DataRowView>().ToList().FindIndex(r => Convert.ToString(r[cbo.ValueMember]) == value));
-        }
-
         private SqlParameter MEM_ID_PARAM()
         {
             return clsDalADO.CreateParameter("MEM_ID", SqlDbType.NVarChar, xMEMID);
@@ -85,22 +76,22 @@ namespace BRAMEVIO
                         // GETOBJECT gives the dates as 'dd Mon yyyy HH:mm:ss'.
                         txtNGAYSINH.Text = clsAll.SPLIT_TIME_FROM_OBJECT(objMem.MEM_DATE_BIRTH, false).Trim('\'');
                         txtVAODOAN.Text = clsAll.SPLIT_TIME_FROM_OBJECT(objMem.MEM_DATE_UNION, false).Trim('\'');
-                        CHON(cboDONVICONGTAC, objMem.DEPT_ID);
+                        clsAll.CboSetValue(cboDONVICONGTAC, objMem.DEPT_ID);
                         txtTHUTU.Text = objMem.MEM_INDEX;
 
                         DAT_UNION_MEMBER_DETAIL objDetail = new DAT_UNION_MEMBER_DETAIL(xMEMID);
                         txtNOIO.Text = objDetail.MEM_LIVEPLACE;
-                        CHON(cboNGUYENQUAN, objDetail.PROV_ID);
-                        CHON(cboDANTOC, objDetail.NATI_ID);
-                        CHON(cboTONGIAO, objDetail.RELI_ID);
-                        CHON(cboVANHOA, objDetail.CULT_ID);
-                        CHON(cboHOCVAN, objDetail.KNOW_ID);
-                        CHON(cboCHUYENMON, objDetail.PROF_ID);
-                        CHON(cboCHINHTRI, objDetail.POLI_ID);
-                        CHON(cboCHUCVUDOAN, objDetail.UPOS_ID);
-                        CHON(cboCHUCVUDANG, objDetail.PPOS_ID);
-                        CHON(cboNHOMMAU, objDetail.BLOOD_ID);
-                        CHON(cboHONNHAN, objDetail.MEM_ISMARIED);
+                        clsAll.CboSetValue(cboNGUYENQUAN, objDetail.PROV_ID);
+                        clsAll.CboSetValue(cboDANTOC, objDetail.NATI_ID);
+                        clsAll.CboSetValue(cboTONGIAO, objDetail.RELI_ID);
+                        clsAll.CboSetValue(cboVANHOA, objDetail.CULT_ID);
+                        clsAll.CboSetValue(cboHOCVAN, objDetail.KNOW_ID);
+                        clsAll.CboSetValue(cboCHUYENMON, objDetail.PROF_ID);
+                        clsAll.CboSetValue(cboCHINHTRI, objDetail.POLI_ID);
+                        clsAll.CboSetValue(cboCHUCVUDOAN, objDetail.UPOS_ID);
+                        clsAll.CboSetValue(cboCHUCVUDANG, objDetail.PPOS_ID);
+                        clsAll.CboSetValue(cboNHOMMAU, objDetail.BLOOD_ID);
+                        clsAll.CboSetValue(cboHONNHAN, objDetail.MEM_ISMARIED);
                         txtHOKHAU.Text = objDetail.MEM_ADDRESS;
                         txtDIENTHOAI.Text = objDetail.MEM_PHONE;
                         txtEMAIL.Text = objDetail.MEM_EMAIL;

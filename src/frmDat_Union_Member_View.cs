@@ -32,7 +32,8 @@ namespace BRAMEVIO
             txtNOIO.Text = objMember.MEM_LIVEPLACE;
             txtDIENTHOAI.Text = objMember.MEM_PHONE;
             txtEMAIL.Text = objMember.MEM_EMAIL;
-            txtHONNHAN.Text = objMember.MEM_ISMARIED;
+            // The codes as Qk.Settings.dtLIST_MARIED names them.
+            txtHONNHAN.Text = objMember.MEM_ISMARIED == "1" ? "Độc thân" : objMember.MEM_ISMARIED == "2" ? "Đã lập gia đình" : objMember.MEM_ISMARIED == "3" ? "Ly hôn" : "";
             txtDANTOC.Text = objMember.NATI_NAME;
             txtTONGIAO.Text = objMember.RELI_NAME;
             txtTHANHPHANGD.Text = objMember.MEM_FAMILY;

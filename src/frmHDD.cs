@@ -9,7 +9,7 @@ namespace BRAMEVIO
         public frmHDD()
         {
             InitializeComponent();
-            // Mã thiết bị của máy này, frmHello đọc bằng clsAll.GetHddSerial lúc khởi động.
+            // Mã thiết bị của máy này, Qk.Settings đọc bằng clsAll.GetHddSerial lúc khởi động.
             txtOldPass.Text = Qk.Settings.myComputerHDD;
         }
         /// <summary>

@@ -33,6 +33,7 @@ namespace BRAMEVIO
         protected void DANH_MỤC(string TiêuĐề, string TênCột, string TênBảng, string TênCộtMã, string TênCộtTên)
         {
             Text = TiêuĐề;
+            grdListData.TiêuĐềBáoCáoChoGrid = TiêuĐề.Replace("DANH MỤC", "DANH SÁCH");
             Name = GetType().Name;
             nLabel2.Text = TênCột + " :";
             nLabel2.Left = txtTEN.Left - 3 - nLabel2.PreferredWidth;

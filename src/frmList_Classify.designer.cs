@@ -156,7 +156,7 @@ namespace BRAMEVIO
             this.grdListData.TabStop = false;
             this.grdListData.TênCộtSTT = "STT";
             this.grdListData.TênCộtTrangTrí = "||";
-            this.grdListData.TiêuĐềBáoCáoChoGrid = "DANH SÁCH KHÁCH HÀNG GỬI KHO";
+            this.grdListData.TiêuĐềBáoCáoChoGrid = "DANH SÁCH KHỐI TỔ CHỨC ĐOÀN";
             this.grdListData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdListData_CellDoubleClick);
             // 
             // ConTextXuLy

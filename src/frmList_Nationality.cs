@@ -414,7 +414,7 @@ private void InitializeComponent()
             this.grdListData.TabStop = false;
             this.grdListData.TênCộtSTT = "STT";
             this.grdListData.TênCộtTrangTrí = "||";
-            this.grdListData.TiêuĐềBáoCáoChoGrid = "DANH SÁCH KHÁCH HÀNG GỬI KHO";
+            this.grdListData.TiêuĐềBáoCáoChoGrid = "DANH SÁCH DÂN TỘC";
             this.grdListData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdListData_CellDoubleClick);
             // 
             // STT

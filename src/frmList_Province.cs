@@ -438,7 +438,7 @@ namespace BRAMEVIO
             this.grdListData.TabStop = false;
             this.grdListData.TênCộtSTT = "STT";
             this.grdListData.TênCộtTrangTrí = "||";
-            this.grdListData.TiêuĐềBáoCáoChoGrid = "DANH SÁCH KHÁCH HÀNG GỬI KHO";
+            this.grdListData.TiêuĐềBáoCáoChoGrid = "DANH SÁCH TỈNH THÀNH";
             this.grdListData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdListData_CellDoubleClick);
             // 
             // STT

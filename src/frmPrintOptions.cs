@@ -69,6 +69,7 @@ namespace BRAMEVIO
         {
             try
             {
+                xPRINT_ROW_LIST_OK = "|";
                 string x;
                 string xSourceString = "0123456789";
                 int xCharNo = 0;

@@ -40,6 +40,9 @@ namespace BRAMEVIO
                 if (isDOWNLOAD_EXE)
                 {
                     string xFILE = "BRAMEVIO_" + xDATABASE_VERSION + ".exe";
+                    // A file left by an earlier download must not pass for this one.
+                    if (File.Exists(Qk.Settings.UO_TemptFolderPath + xFILE))
+                        File.Delete(Qk.Settings.UO_TemptFolderPath + xFILE);
                     clsPrivate.GET_EXE(xFILE);
                     if (File.Exists(Qk.Settings.UO_TemptFolderPath + xFILE))
                         clsMx.Show("Đã tải chương trình phiên bản " + xDATABASE_VERSION + " về " + Qk.Settings.UO_TemptFolderPath + xFILE + ". Hãy dùng chương trình này thay cho chương trình hiện tại rồi khởi động lại.", eAlertType.ThongTin);

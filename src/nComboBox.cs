@@ -89,6 +89,28 @@ namespace BRAMEVIO
             get { return xError; }
             set { xError = value; }
         }
+
+        /// <summary>
+        /// Chọn dòng có giá trị cùng chữ với value ("2" chọn dòng có giá trị 2, như .NET đổi theo
+        /// kiểu của cột; Mono chỉ chọn dòng có giá trị bằng đúng kiểu).
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                for (int i = 0; value != null && DataSource != null && !string.IsNullOrEmpty(ValueMember) && i < Items.Count; i++)
+                {
+                    if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == value.ToString())
+                    {
+                        SelectedIndex = i;
+                        return;
+                    }
+                }
+                base.SelectedValue = value;
+            }
+        }
         #endregion
 
         #region Methods

@@ -212,6 +212,31 @@ namespace BRAMEVIO
             this.Invalidate();
         }
 
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new nDataGridViewRowCollection(this);
+        }
+
+        /// <summary>
+        /// Xoá dòng của lưới gắn BindingSource thì xoá cả dòng dữ liệu của nó trong BindingSource,
+        /// như .NET làm (Rows.Remove của Mono chỉ bỏ dòng khỏi lưới nên lưới hiện sai dòng).
+        /// </summary>
+        private class nDataGridViewRowCollection : DataGridViewRowCollection
+        {
+            public nDataGridViewRowCollection(DataGridView grid) : base(grid)
+            {
+            }
+
+            public override void Remove(DataGridViewRow dataGridViewRow)
+            {
+                BindingSource bs = DataGridView.DataSource as BindingSource;
+                if (bs != null && dataGridViewRow.DataBoundItem != null)
+                    bs.Remove(dataGridViewRow.DataBoundItem);
+                else
+                    base.Remove(dataGridViewRow);
+            }
+        }
+
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
@@ -379,6 +404,10 @@ namespace BRAMEVIO
             {
                 dlg.Document = doc;
                 dlg.Text = TiêuĐềBáoCáoChoGrid;
+                // Mở phóng to; Bounds để cũng đầy màn hình khi không có window manager phóng to (X11).
+                dlg.StartPosition = FormStartPosition.Manual;
+                dlg.Bounds = Screen.FromControl(this).WorkingArea;
+                dlg.WindowState = FormWindowState.Maximized;
                 dlg.ShowDialog(FindForm());
             }
             doc.Dispose();

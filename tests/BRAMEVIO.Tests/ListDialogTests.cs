@@ -73,6 +73,7 @@ namespace BRAMEVIO.Tests
                 Assert.Equal("Môn thể thao :", Ui.Find<nLabel>(f, "nLabel2").Text);
 
                 Save(f, "Bơi");
+                Assert.Contains(Application.OpenForms.Cast<Form>(), x => x.Visible && x.Text == "Ghi thông tin thành công!");
                 Save(f, "Cờ vua");
                 Save(f, "Bóng đá");
                 Assert.Equal(new[] { "Bóng đá", "Bơi", "Cờ vua" }, Ui.Column(grid, "SPORT_NAME"));
@@ -91,6 +92,7 @@ namespace BRAMEVIO.Tests
                 Ui.Select(grid, "SPORT_NAME", "Bơi");
                 Ui.Answer("btnYes", () => Menu(grid, "&2"));
                 Assert.Equal(new[] { "Bóng đá", "Bắn cung" }, Names("SELECT SPORT_NAME FROM LIST_SPORT ORDER BY SPORT_NAME"));
+                Assert.Equal(new[] { "Bóng đá", "Bắn cung" }, Ui.Column(grid, "SPORT_NAME"));
 
                 Ui.Answer("btnYes", () => Menu(grid, "&3"));
                 Assert.Equal(0, grid.RowCount);

@@ -159,6 +159,7 @@ namespace BRAMEVIO.Tests
                     Assert.Equal("MT POSITION_PARTY", Text(v, "txtCHUCVUDANG"));
                     Assert.Equal("Số 1 Lê Lợi", Text(v, "txtNOIO"));
                     Assert.Equal("an@doan.vn", Text(v, "txtEMAIL"));
+                    Assert.Equal("Đã lập gia đình", Text(v, "txtHONNHAN"));
                     Assert.Equal(new[] { "3" }, Ui.Column(Ui.Find<nDataGridView>(v, "grdListTheThao"), "SPORT_LEVEL"));
                     Assert.Equal(new[] { "MT ART" }, Ui.Column(Ui.Find<nDataGridView>(v, "grdListVanNghe"), "ART_NAME"));
                 });

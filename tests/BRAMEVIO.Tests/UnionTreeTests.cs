@@ -54,6 +54,8 @@ namespace BRAMEVIO.Tests
         [Fact]
         public void UnitsAreAddedUnderTheChosenNodeAndEditedAsCtrHomeDanhMucOpensTheTree()
         {
+            clsDalADO.AffectData("INSERT INTO LIST_PROVINCE (PROV_ID, PROV_NAME) VALUES (931, N'Tỉnh Test')");
+            clsDalADO.AffectData("INSERT INTO LIST_CLASSIFY (CLASS_ID, CLASS_NAME) VALUES (931, N'Khối Test')");
             frmDatUnion f = new frmDatUnion();
             f.LOAD_DATA(true);
             f.Show();
@@ -69,6 +71,8 @@ namespace BRAMEVIO.Tests
                 {
                     shownLogin = Ui.Find<nTextBox>(e, "txtUNION_LOGIN_USER").Text;
                     Ui.Find<nTextBox>(e, "txtTEN").Text = "Huyện Đoàn Test";
+                    Ui.Find<nComboBox>(e, "cboPROV").SelectedValue = 931;
+                    Ui.Find<nComboBox>(e, "cboCLASS_ID").SelectedValue = 931;
                     Ui.Find<nTextBox>(e, "txtUNION_LOGIN_USER").Text = "ut_huyen";
                 });
                 Assert.Equal("admin", shownLogin);
@@ -76,13 +80,16 @@ namespace BRAMEVIO.Tests
 
                 // The add reads the chosen node's row, so the node added above must carry one.
                 tree.SelectedNode = huyen;
+                string shownProvince = null;
                 Run(() => Ui.Find<nButton>(f, "btnTHEM").PerformClick(), e =>
                 {
                     shownLogin = Ui.Find<nTextBox>(e, "txtUNION_LOGIN_USER").Text;
+                    shownProvince = Ui.Find<nComboBox>(e, "cboPROV").Text;
                     Ui.Find<nTextBox>(e, "txtTEN").Text = "Xã Đoàn Test";
                     Ui.Find<nTextBox>(e, "txtUNION_LOGIN_USER").Text = "ut_xa";
                 });
                 Assert.Equal("ut_huyen", shownLogin);
+                Assert.Equal("Tỉnh Test", shownProvince);
                 Child(huyen, "Xã Đoàn Test (ut_xa)");
                 Assert.Equal("1", Field("ut_huyen", "UNION_ID_PARENT"));
                 Assert.Equal(Field("ut_huyen", "UNION_ID"), Field("ut_xa", "UNION_ID_PARENT"));
@@ -104,12 +111,16 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(Field("ut_huyen", "UNION_ID"), Field("ut_xa", "UNION_ID_PARENT"));
                 Assert.Equal("HDD-1", Field("ut_xa", "UNION_HDD_SERIAL"));
                 Assert.Equal("USB-1", Field("ut_xa", "UNION_USB_SERIAL"));
+                Assert.Equal("931", Field("ut_xa", "PROV_ID"));
+                Assert.Equal("931", Field("ut_xa", "CLASS_ID"));
             }
             finally
             {
                 f.Close();
                 clsDalADO.AffectData("DELETE FROM DAT_UNION WHERE UNION_LOGIN_USER = N'ut_xa'");
                 clsDalADO.AffectData("DELETE FROM DAT_UNION WHERE UNION_LOGIN_USER = N'ut_huyen'");
+                clsDalADO.AffectData("DELETE FROM LIST_PROVINCE WHERE PROV_ID = 931");
+                clsDalADO.AffectData("DELETE FROM LIST_CLASSIFY WHERE CLASS_ID = 931");
             }
         }
 

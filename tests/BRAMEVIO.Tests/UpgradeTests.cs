@@ -7,12 +7,13 @@ namespace BRAMEVIO.Tests
     [Collection("stand-in")]
     public class UpgradeTests
     {
-        private static void Upgrade(int database, bool download)
+        private static string Upgrade(int database, bool download)
         {
             frmUpgrade f = new frmUpgrade { xDATABASE_VERSION = database, xEXE_VERSION = Qk.Settings.VersionNumber, isDOWNLOAD_EXE = download };
             f.Show();
-            Ui.Answer("btnOKOnly", () => Ui.Find<nButton>(f, "btnGHI").PerformClick());
+            string text = Assert.Single(Ui.Answer("btnOKOnly", () => Ui.Find<nButton>(f, "btnGHI").PerformClick()));
             f.Dispose();
+            return text;
         }
 
         [Fact]
@@ -37,6 +38,10 @@ namespace BRAMEVIO.Tests
             {
                 Upgrade(newer, true);
                 Assert.Equal(program, File.ReadAllBytes(Qk.Settings.UO_TemptFolderPath + "BRAMEVIO_" + newer + ".exe"));
+
+                // The file of that download does not pass for a program the database no longer holds.
+                clsDalADO.AffectData("UPDATE SYS_AIVERSION SET VER_DATA = NULL");
+                Assert.StartsWith("Dữ liệu chưa có chương trình phiên bản " + newer, Upgrade(newer, true));
             }
             finally
             {
