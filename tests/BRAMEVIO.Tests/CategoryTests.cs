@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace BRAMEVIO.Tests
@@ -7,11 +6,6 @@ namespace BRAMEVIO.Tests
     [Collection("stand-in")]
     public class CategoryTests
     {
-        private static void Menu(nDataGridView grid, string prefix)
-        {
-            grid.SuDungConText.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith(prefix)).PerformClick();
-        }
-
         [Fact]
         public void ArtListAddsEditsAndDeletesAsCtrHomeDanhMucOpensIt()
         {
@@ -32,7 +26,7 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(new[] { "1", "2" }, Ui.Column(grid, "STT"));
 
                 Ui.Select(grid, "ART_NAME", "Hát");
-                Menu(grid, "&1");
+                Ui.Menu(grid, "&1");
                 Assert.Equal("Hát", txtTEN.Text);
                 txtTEN.Text = "Ca trù";
                 btnGHI.PerformClick();
@@ -40,11 +34,11 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(new[] { "Ca trù", "Múa" }, StandIn.Query("SELECT ART_NAME FROM LIST_ART ORDER BY ART_NAME").Rows.Cast<System.Data.DataRow>().Select(r => (string)r[0]));
 
                 Ui.Select(grid, "ART_NAME", "Múa");
-                Ui.Answer("btnYes", () => Menu(grid, "&2"));
+                Ui.Answer("btnYes", () => Ui.Menu(grid, "&2"));
                 Assert.Equal(new[] { "Ca trù" }, Ui.Column(grid, "ART_NAME"));
                 Assert.Equal("0", clsDalADO.GetFValue("SELECT COUNT(*) FROM LIST_ART WHERE ART_NAME = N'Múa'"));
 
-                Ui.Answer("btnYes", () => Menu(grid, "&3"));
+                Ui.Answer("btnYes", () => Ui.Menu(grid, "&3"));
                 Assert.Equal(0, grid.RowCount);
                 Assert.Equal("0", clsDalADO.GetFValue("SELECT COUNT(*) FROM LIST_ART"));
             }

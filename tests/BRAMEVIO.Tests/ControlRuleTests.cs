@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,7 +54,8 @@ namespace BRAMEVIO.Tests
         public void TheFilterNarrowsTheNumberedRows()
         {
             foreach (string name in new[] { "Hát", "Múa", "Ca trù" })
-                clsDalADO.AffectData("INSERT INTO LIST_ART (ART_ID, ART_NAME) VALUES (" + new LIST_ART().GETMAX() + ", @N)", clsDalADO.CreateParameter("N", System.Data.SqlDbType.NVarChar, name));
+                clsDalADO.AffectData("INSERT INTO LIST_ART (ART_ID, ART_NAME) VALUES (@ID, @N)",
+                    clsDalADO.CreateParameter("ID", System.Data.SqlDbType.Int, new LIST_ART().GETMAX()), clsDalADO.CreateParameter("N", System.Data.SqlDbType.NVarChar, name));
             frmList_Art f = new frmList_Art();
             f.LOAD_DATA(true);
             f.Show();
@@ -65,19 +65,12 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(new[] { "1", "2", "3" }, Ui.Column(grid, "STT"));
                 grid.CurrentCell = grid.Rows[1].Cells["ART_NAME"];
 
-                Timer t = new Timer { Interval = 100 };
-                t.Tick += (s, e) =>
+                Message f2 = Message.Create(grid.Handle, 0x100, (System.IntPtr)Keys.F2, System.IntPtr.Zero);
+                Ui.Modal<frmCellSearch>(() => grid.PreProcessMessage(ref f2), search =>
                 {
-                    frmCellSearch search = Application.OpenForms.OfType<frmCellSearch>().FirstOrDefault();
-                    if (search == null) return;
-                    t.Stop();
                     search.txtValue.Text = "úa";
                     search.DialogResult = DialogResult.No;
-                };
-                t.Start();
-                Message f2 = Message.Create(grid.Handle, 0x100, (System.IntPtr)Keys.F2, System.IntPtr.Zero);
-                grid.PreProcessMessage(ref f2);
-                t.Dispose();
+                });
 
                 Assert.Equal(new[] { "Múa" }, Ui.Column(grid, "ART_NAME"));
                 Assert.Equal(new[] { "1" }, Ui.Column(grid, "STT"));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,11 +17,6 @@ namespace BRAMEVIO.Tests
         public void Dispose()
         {
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
-        }
-
-        private static void Menu(nDataGridView grid, string prefix)
-        {
-            grid.SuDungConText.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith(prefix)).PerformClick();
         }
 
         private static string Count(string sql)
@@ -43,7 +39,7 @@ namespace BRAMEVIO.Tests
         {
             frmDatMaterialEdit f = new frmDatMaterialEdit();
             f.Show();
-            Ui.Find<nComboBox>(f, "cboTOPIC").SelectedValue = Convert.ToInt32(clsDalADO.GetFValue("SELECT TOPIC_ID FROM LIST_MATE_TOPIC WHERE TOPIC_NAME = N'" + topic + "'"));
+            Ui.Find<nComboBox>(f, "cboTOPIC").SelectedValue = clsDalADO.GetFValue("SELECT TOPIC_ID FROM LIST_MATE_TOPIC WHERE TOPIC_NAME = @NAME", clsDalADO.CreateParameter("NAME", SqlDbType.NVarChar, topic));
             Ui.Find<nTextBox>(f, "txtTEN").Text = name;
             Ui.Find<nButton>(f, "btnGHI").PerformClick();
             return f;
@@ -51,7 +47,8 @@ namespace BRAMEVIO.Tests
 
         private static void AddTopic(int id, string name)
         {
-            clsDalADO.AffectData("INSERT INTO LIST_MATE_TOPIC (TOPIC_ID, TOPIC_NAME) VALUES (" + id + ", N'" + name + "')");
+            clsDalADO.AffectData("INSERT INTO LIST_MATE_TOPIC (TOPIC_ID, TOPIC_NAME) VALUES (@ID, @NAME)",
+                clsDalADO.CreateParameter("ID", SqlDbType.Int, id), clsDalADO.CreateParameter("NAME", SqlDbType.NVarChar, name));
         }
 
         private static void CleanUp()
@@ -80,7 +77,7 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(new[] { "Báo cáo", "Nghị quyết" }, Ui.Column(grid, "TOPIC_NAME"));
 
                 Ui.Select(grid, "TOPIC_NAME", "Báo cáo");
-                Menu(grid, "&1");
+                Ui.Menu(grid, "&1");
                 Assert.Equal("Báo cáo", txtTEN.Text);
                 txtTEN.Text = "Công văn";
                 btnGHI.PerformClick();
@@ -89,13 +86,13 @@ namespace BRAMEVIO.Tests
                 // A topic a document stands under is kept, with a box saying why.
                 clsDalADO.AffectData("INSERT INTO DAT_MATERIAL (MATE_ID, MATE_NAME, TOPIC_ID) SELECT 1, N'Nghị quyết 01', TOPIC_ID FROM LIST_MATE_TOPIC WHERE TOPIC_NAME = N'Nghị quyết'");
                 Ui.Select(grid, "TOPIC_NAME", "Nghị quyết");
-                List<string> conflict = null;
-                Ui.Answer("btnYes", () => conflict = Ui.Answer("btnOKOnly", () => Menu(grid, "&2")));
-                Assert.StartsWith("Không thể xoá được Chủ đề tài liệu này", Assert.Single(conflict));
+                List<string> boxes = Ui.Answer("btnYes", () => Ui.Menu(grid, "&2"));
+                Assert.Equal(2, boxes.Count);
+                Assert.StartsWith("Không thể xoá được Chủ đề tài liệu này", boxes.Last());
                 Assert.Equal("1", Count("SELECT COUNT(*) FROM LIST_MATE_TOPIC WHERE TOPIC_NAME = N'Nghị quyết'"));
 
                 Ui.Select(grid, "TOPIC_NAME", "Công văn");
-                Ui.Answer("btnYes", () => Menu(grid, "&2"));
+                Ui.Answer("btnYes", () => Ui.Menu(grid, "&2"));
                 Assert.Equal("0", Count("SELECT COUNT(*) FROM LIST_MATE_TOPIC WHERE TOPIC_NAME = N'Công văn'"));
             }
             finally { f.Close(); CleanUp(); }
@@ -137,7 +134,7 @@ namespace BRAMEVIO.Tests
                 Qk.Settings.UO_TemptFolderPath = Path.Combine(dir, "open") + "\\";
                 string copy = Qk.Settings.UO_TemptFolderPath + "dieu-le.pdf";
                 // Opening starts the desktop's viewer; with none here a box says where the copy is.
-                Ui.Answer("btnOKOnly", () => Menu(grid, "&1"));
+                Ui.Answer("btnOKOnly", () => Ui.Menu(grid, "&1"));
                 Assert.Equal(data, File.ReadAllBytes(copy));
             }
             finally { f.Close(); if (s != null) s.Close(); CleanUp(); Qk.Settings.UO_TemptFolderPath = tempt; }
@@ -155,7 +152,7 @@ namespace BRAMEVIO.Tests
                 nComboBox cboTOPIC = Ui.Find<nComboBox>(f, "cboTOPIC");
                 cboTOPIC.SelectedIndex = 0;
                 Ui.Select(docs, "MATE_NAME", "Đai hội");
-                Menu(docs, "&1");
+                Ui.Menu(docs, "&1");
                 Assert.Equal("Văn kiện", cboTOPIC.Text);
                 cboTOPIC.SelectedValue = 2;
                 Ui.Find<nTextBox>(f, "txtTEN").Text = "Đại hội";
@@ -194,7 +191,7 @@ namespace BRAMEVIO.Tests
                 Ui.Find<nButton>(f, "btnGHI").PerformClick();
                 f.THEM_FILE(DiskFile("c.doc", new byte[] { 3 }));
                 Ui.Select(docs, "MATE_NAME", "Đại hội");
-                Ui.Answer("btnYes", () => Menu(docs, "&2"));
+                Ui.Answer("btnYes", () => Ui.Menu(docs, "&2"));
                 Assert.Equal(new[] { "Đại hội lần 2" }, Ui.Column(docs, "MATE_NAME"));
                 Assert.Equal(new[] { "c.doc" }, Ui.Column(files, "FILE_NAME"));
                 Assert.Equal("1", Count("SELECT COUNT(*) FROM DAT_MATERIAL"));

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -21,40 +19,10 @@ namespace BRAMEVIO.Tests
             return f;
         }
 
-        private static void Menu(nDataGridView grid, string prefix)
-        {
-            grid.SuDungConText.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith(prefix)).PerformClick();
-        }
-
         private static void Save(Form f, string name)
         {
             Ui.Find<nTextBox>(f, "txtTEN").Text = name;
             Ui.Find<nButton>(f, "btnGHI").PerformClick();
-        }
-
-        /// <summary>
-        /// Like Ui.Answer, for an action that opens boxes of both kinds: each box is answered with
-        /// the first of the buttons it shows. Returns the texts of the boxes answered.
-        /// </summary>
-        private static List<string> AnswerEach(Action action, params string[] buttons)
-        {
-            List<string> texts = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal) continue;
-                    Button b = buttons.SelectMany(n => f.Controls.Find(n, true)).OfType<Button>().FirstOrDefault(x => x.Visible);
-                    if (b == null) continue;
-                    texts.Add(f.Controls.Find("label1", true)[0].Text);
-                    b.PerformClick();
-                    return;
-                }
-            };
-            t.Start();
-            try { action(); } finally { t.Stop(); t.Dispose(); }
-            return texts;
         }
 
         private static string[] Names(string sql)
@@ -80,7 +48,7 @@ namespace BRAMEVIO.Tests
                 Assert.Equal("Bóng đá", grid.CurrentRow.Cells["SPORT_NAME"].Value);
 
                 Ui.Select(grid, "SPORT_NAME", "Cờ vua");
-                Menu(grid, "&1");
+                Ui.Menu(grid, "&1");
                 Assert.Equal("Cờ vua", Ui.Find<nTextBox>(f, "txtTEN").Text);
                 Save(f, "Bắn cung");
                 Assert.Equal(new[] { "Bóng đá", "Bơi", "Bắn cung" }, Names("SELECT SPORT_NAME FROM LIST_SPORT ORDER BY SPORT_NAME"));
@@ -90,11 +58,11 @@ namespace BRAMEVIO.Tests
                 Assert.Equal("Thông tin Bơi đã tồn tại trong danh mục, xin vui lòng kiểm tra lại!", Assert.Single(boxes));
 
                 Ui.Select(grid, "SPORT_NAME", "Bơi");
-                Ui.Answer("btnYes", () => Menu(grid, "&2"));
+                Ui.Answer("btnYes", () => Ui.Menu(grid, "&2"));
                 Assert.Equal(new[] { "Bóng đá", "Bắn cung" }, Names("SELECT SPORT_NAME FROM LIST_SPORT ORDER BY SPORT_NAME"));
                 Assert.Equal(new[] { "Bóng đá", "Bắn cung" }, Ui.Column(grid, "SPORT_NAME"));
 
-                Ui.Answer("btnYes", () => Menu(grid, "&3"));
+                Ui.Answer("btnYes", () => Ui.Menu(grid, "&3"));
                 Assert.Equal(0, grid.RowCount);
                 Assert.Equal("0", clsDalADO.GetFValue("SELECT COUNT(*) FROM LIST_SPORT"));
             }
@@ -123,14 +91,14 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(new[] { "Quận Hai", "Quận Một" }, Ui.Column(grid, "DIST_NAME"));
                 Assert.Equal(new[] { "Quận Một" }, Names("SELECT DIST_NAME FROM LIST_DISTRICT WHERE PROV_ID = 901"));
 
-                Ui.Answer("btnYes", () => Menu(grid, "&3"));
+                Ui.Answer("btnYes", () => Ui.Menu(grid, "&3"));
                 Assert.Equal("0", clsDalADO.GetFValue("SELECT COUNT(*) FROM LIST_DISTRICT WHERE PROV_ID = 902"));
 
                 cboPROV.SelectedValue = 901;
                 Assert.Equal(new[] { "Quận Một" }, Ui.Column(grid, "DIST_NAME"));
                 clsDalADO.AffectData("INSERT INTO LIST_VILLAGE (DIST_ID, VILL_ID, VILL_NAME) SELECT DIST_ID, 901, N'Xã Một' FROM LIST_DISTRICT WHERE PROV_ID = 901");
                 Ui.Select(grid, "DIST_NAME", "Quận Một");
-                var boxes = AnswerEach(() => Menu(grid, "&2"), "btnYes", "btnOKOnly");
+                var boxes = Ui.Answer("btnYes", () => Ui.Menu(grid, "&2"));
                 Assert.Equal(2, boxes.Count);
                 Assert.StartsWith("Không thể xoá được Quận huyện này do nó đã tham gia vào liên kết dữ liệu.", boxes.Last());
                 Assert.Equal("1", clsDalADO.GetFValue("SELECT COUNT(*) FROM LIST_DISTRICT WHERE PROV_ID = 901"));
@@ -190,7 +158,7 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(new[] { "Phòng kế toán" }, Ui.Column(grid, "DEPT_NAME"));
                 Assert.Equal(Qk.Settings.objUNI.UNION_ID, clsDalADO.GetFValue("SELECT UNION_ID FROM LIST_DEPARTMENT WHERE DEPT_NAME = N'Phòng kế toán'"));
 
-                Ui.Answer("btnYes", () => Menu(grid, "&3"));
+                Ui.Answer("btnYes", () => Ui.Menu(grid, "&3"));
                 Assert.Equal(new[] { "Phòng khác" }, Names("SELECT DEPT_NAME FROM LIST_DEPARTMENT"));
             }
             finally
@@ -211,7 +179,7 @@ namespace BRAMEVIO.Tests
                 Save(f, "Phật giáo");
                 Save(f, "Công giáo");
                 Ui.Select(grid, "RELI_NAME", "Công giáo");
-                Menu(grid, "&1");
+                Ui.Menu(grid, "&1");
                 Assert.Equal("Công giáo", Ui.Find<nTextBox>(f, "txtTEN").Text);
                 Save(f, "Tin lành");
                 Assert.Equal(new[] { "Phật giáo", "Tin lành" }, Names("SELECT RELI_NAME FROM LIST_RELIGION ORDER BY RELI_ID"));

@@ -59,19 +59,7 @@ namespace BRAMEVIO.Tests
         /// </summary>
         private static void Dialog<T>(Action open, Action<T> use) where T : Form
         {
-            Exception err = null;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Modal);
-                if (f == null) return;
-                t.Stop();
-                try { use(f); } catch (Exception ex) { err = ex; }
-                f.Close();
-            };
-            t.Start();
-            try { open(); } finally { t.Dispose(); }
-            if (err != null) throw new Exception("In " + typeof(T).Name, err);
+            Ui.Modal<T>(open, f => { try { use(f); } finally { f.Close(); } });
         }
 
         private static void Click(Control f, string name) { Ui.Find<nButton>(f, name).PerformClick(); }
@@ -79,11 +67,6 @@ namespace BRAMEVIO.Tests
         private static void Set(Control f, string name, string text) { Ui.Find<Control>(f, name).Text = text; }
         private static void Pick(Control f, string name, object value) { Ui.Find<ComboBox>(f, name).SelectedValue = value; }
         private static string Text(Control f, string name) { return Ui.Find<Control>(f, name).Text; }
-
-        private static void Menu(nDataGridView grid, string prefix)
-        {
-            grid.SuDungConText.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith(prefix)).PerformClick();
-        }
 
         private static frmDat_Union_Member Open()
         {
@@ -196,7 +179,7 @@ namespace BRAMEVIO.Tests
                     Sql("INSERT INTO DAT_UNION_MEMBER_EVENT_FILE (EVENT_ID, FILE_NAME, FILE_DATA) VALUES (@P0, N'a.pdf', @P1)",
                         grid.CurrentRow.Cells["EVENT_ID"].Value.ToString(), new byte[] { 2 });
 
-                    Ui.Answer("btnYes", () => Menu(grid, "&4"));
+                    Ui.Answer("btnYes", () => Ui.Menu(grid, "&4"));
                     Assert.Equal(0, grid.RowCount);
                 });
                 Assert.Equal("0", Value("SELECT COUNT(*) FROM DAT_UNION_MEMBER_EVENT WHERE MEM_ID = @P0", "9701"));

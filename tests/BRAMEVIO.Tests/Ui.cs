@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BRAMEVIO.Tests
@@ -15,28 +16,61 @@ namespace BRAMEVIO.Tests
         }
 
         /// <summary>
-        /// Runs the action; each modal box it opens is answered by clicking the named button.
-        /// Returns the texts of the boxes answered.
+        /// Runs the action; each modal form it opens is handed once to `use`, which acts on it as a
+        /// user does and leaves it closed. The timer rests while `use` runs, so forms that `use`
+        /// opens are answered by its own calls. An error in `use` closes the form and is thrown
+        /// after the action.
+        /// </summary>
+        public static void Modal<T>(Action action, Action<T> use) where T : Form
+        {
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Exception err = null;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && !seen.Contains(x));
+                if (f == null) return;
+                seen.Add(f);
+                t.Stop();
+                try { use((T)f); }
+                catch (Exception ex) { err = new Exception("In " + f.GetType().Name, ex); f.Close(); }
+                t.Start();
+            };
+            t.Start();
+            try { action(); } finally { t.Stop(); t.Dispose(); }
+            if (err != null) throw err;
+        }
+
+        /// <summary>
+        /// Answers a message box with the named button, or with OK where the box shows only that;
+        /// returns the box's text.
+        /// </summary>
+        public static string Reply(Form box, string button)
+        {
+            Button b = Find<Button>(box, button);
+            if (!b.Visible) b = Find<Button>(box, "btnOKOnly");
+            string text = Find<Control>(box, "label1").Text;
+            b.PerformClick();
+            return text;
+        }
+
+        /// <summary>
+        /// Runs the action; each message box it opens is answered as Reply does. Returns the texts
+        /// of the boxes answered.
         /// </summary>
         public static List<string> Answer(string button, Action action)
         {
             List<string> texts = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    Control[] b = f.Modal ? f.Controls.Find(button, true) : new Control[0];
-                    if (b.Length == 0) continue;
-                    Control[] msg = f.Controls.Find("label1", true);
-                    texts.Add(msg.Length > 0 ? msg[0].Text : f.Text);
-                    ((Button)b[0]).PerformClick();
-                    return;
-                }
-            };
-            t.Start();
-            try { action(); } finally { t.Stop(); t.Dispose(); }
+            Modal<Form>(action, f => texts.Add(Reply(f, button)));
             return texts;
+        }
+
+        /// <summary>
+        /// Clicks the item of the grid's context menu whose text starts with the prefix ("&amp;2").
+        /// </summary>
+        public static void Menu(nDataGridView grid, string prefix)
+        {
+            grid.SuDungConText.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith(prefix)).PerformClick();
         }
 
         /// <summary>

@@ -16,28 +16,17 @@ namespace BRAMEVIO.Tests
         private static List<string> Run(Action action, Action<frmDatUnionEdit> fill = null)
         {
             List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
+            Ui.Modal<Form>(action, f =>
             {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && !seen.Contains(x));
-                if (f == null) return;
-                seen.Add(f);
                 if (f is frmDatUnionEdit)
                 {
                     fill((frmDatUnionEdit)f);
                     Ui.Find<nButton>(f, "btnGHI").PerformClick();
                     f.Close();
                 }
-                else if (f.Controls.Find("btnYes", true).Length > 0)
-                {
-                    texts.Add(Ui.Find<Control>(f, "label1").Text);
-                    Ui.Find<Button>(f, Ui.Find<Button>(f, "btnYes").Visible ? "btnYes" : "btnOKOnly").PerformClick();
-                }
+                else if (f.Controls.Find("btnYes", true).Length > 0) texts.Add(Ui.Reply(f, "btnYes"));
                 else { texts.Add(f.Text); f.Close(); }
-            };
-            t.Start();
-            try { action(); } finally { t.Stop(); t.Dispose(); }
+            });
             return texts;
         }
 
@@ -48,7 +37,7 @@ namespace BRAMEVIO.Tests
 
         private static string Field(string login, string column)
         {
-            return clsDalADO.GetFValue("SELECT " + column + " FROM DAT_UNION WHERE UNION_LOGIN_USER = N'" + login + "'");
+            return clsDalADO.GetFValue("SELECT " + column + " FROM DAT_UNION WHERE UNION_LOGIN_USER = @LOGIN", clsDalADO.CreateParameter("LOGIN", System.Data.SqlDbType.NVarChar, login));
         }
 
         [Fact]
