@@ -723,11 +723,11 @@ namespace BRAMEVIO
         }
         public int GETMAX(string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(MEM_ID),0)+1 AS MAXID FROM " + (string.IsNullOrEmpty(TableName) ? "DAT_UNION_MEMBER_DETAIL" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
+            return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM " + (string.IsNullOrEmpty(TableName) ? "DAT_UNION_MEMBER_DETAIL" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
         }
         public int GETMAX(SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(MEM_ID),0)+1 AS MAXID FROM DAT_UNION_MEMBER_DETAIL WITH (NOLOCK)", myConn, objTRANS));
+            return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM DAT_UNION_MEMBER_DETAIL WITH (NOLOCK)", myConn, objTRANS));
         }
         public int GETMAX(SqlConnection myConn)
         {
