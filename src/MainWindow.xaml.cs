@@ -129,10 +129,10 @@ namespace BRAMEVIO
             if (msg == 0x0084)
             {  // WM_NCHITTEST
                 // WM_NCHITTEST packs screen X in the low 16 bits of lParam and Y in the high bits.
-                // The low part is not sign-extended, so negative coordinates on a monitor left of
-                // the primary come out as large positive values.
+                // The low part is cast to short so that negative coordinates on a monitor left of
+                // the primary keep their sign.
                 Point mPos = new Point(
-                     lParam.ToInt32() & 0xffff, lParam.ToInt32() >> 16);
+                     (short)(unchecked((int)lParam.ToInt64()) & 0xffff), unchecked((int)lParam.ToInt64()) >> 16);
                 // Hit tests below compare against RenderSize, so the point must be in window
                 // coordinates, not screen coordinates.
                 mPos = this.PointFromScreen(mPos);
