@@ -63,10 +63,14 @@ namespace BRAMEVIO
         //lay hinh anh
         DAT_UNION_MEMBER_FILE file = new DAT_UNION_MEMBER_FILE(v.MEM_ID);
         // The photo is set only when FILE_DATA's runtime type name contains "byte"; otherwise img
-        // keeps its earlier Source.
+        // is cleared.
         if (file.FILE_DATA.GetType().Name.ToLower().Contains("byte"))
         {
             rf.img.Source = clsAll.ImageSourceFromByte((byte[])file.FILE_DATA);
+        }
+        else
+        {
+            rf.img.Source = null;
         }
         // Single quotes are doubled because the id is spliced into the quoted WHERE literals
         // below, so a'b becomes a''b.
