@@ -175,12 +175,12 @@ SqlConnection myConn = null;
 		
 		public void DELETE(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			clsDalADO.AffectData("DELETE FROM SYS_AIERROR", myConn, objTRANS);
+			clsDalADO.AffectData("DELETE FROM SYS_AIERROR" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ERR_ID=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		
 		public void DELETE_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			clsDalADO.AffectData("DELETE FROM " + TableName + " ", myConn, objTRANS);
+			clsDalADO.AffectData("DELETE FROM " + TableName + " " + (string.IsNullOrEmpty(IDValue) ? string.Empty : "WHERE ERR_ID=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		
 		public void DELETE(string IDValue, SqlConnection myConn)
@@ -279,12 +279,12 @@ SqlConnection myConn = null;
 		
 		public void UPDATE(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			clsDalADO.AffectData("UPDATE SYS_AIERROR SET ERR_ID=" + clsAll.IsIDNULL(this.ERR_ID) + ", ERR_FORMNAME=N" + "'" + SqlText(this.ERR_FORMNAME) + "', ERR_CLICKNAME=N" + "'" + SqlText(this.ERR_CLICKNAME) + "', ERR_DEF_BEFOR=N" + "'" + SqlText(this.ERR_DEF_BEFOR) + "', ERR_DEF_AFTER=N" + "'" + SqlText(this.ERR_DEF_AFTER) + "', ERR_REASON=N" + "'" + SqlText(this.ERR_REASON) + "', ERR_TODO=N" + "'" + SqlText(this.ERR_TODO) + "'", myConn, objTRANS);
+			clsDalADO.AffectData("UPDATE SYS_AIERROR SET ERR_ID=" + clsAll.IsIDNULL(this.ERR_ID) + ", ERR_FORMNAME=N" + "'" + SqlText(this.ERR_FORMNAME) + "', ERR_CLICKNAME=N" + "'" + SqlText(this.ERR_CLICKNAME) + "', ERR_DEF_BEFOR=N" + "'" + SqlText(this.ERR_DEF_BEFOR) + "', ERR_DEF_AFTER=N" + "'" + SqlText(this.ERR_DEF_AFTER) + "', ERR_REASON=N" + "'" + SqlText(this.ERR_REASON) + "', ERR_TODO=N" + "'" + SqlText(this.ERR_TODO) + "'" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ERR_ID=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		
 		public void UPDATE_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			clsDalADO.AffectData("UPDATE " + TableName + " SET ERR_ID=" + clsAll.IsIDNULL(this.ERR_ID) + ", ERR_FORMNAME=N" + "'" + SqlText(this.ERR_FORMNAME) + "', ERR_CLICKNAME=N" + "'" + SqlText(this.ERR_CLICKNAME) + "', ERR_DEF_BEFOR=N" + "'" + SqlText(this.ERR_DEF_BEFOR) + "', ERR_DEF_AFTER=N" + "'" + SqlText(this.ERR_DEF_AFTER) + "', ERR_REASON=N" + "'" + SqlText(this.ERR_REASON) + "', ERR_TODO=N" + "'" + SqlText(this.ERR_TODO) + "'", myConn, objTRANS);
+			clsDalADO.AffectData("UPDATE " + TableName + " SET ERR_ID=" + clsAll.IsIDNULL(this.ERR_ID) + ", ERR_FORMNAME=N" + "'" + SqlText(this.ERR_FORMNAME) + "', ERR_CLICKNAME=N" + "'" + SqlText(this.ERR_CLICKNAME) + "', ERR_DEF_BEFOR=N" + "'" + SqlText(this.ERR_DEF_BEFOR) + "', ERR_DEF_AFTER=N" + "'" + SqlText(this.ERR_DEF_AFTER) + "', ERR_REASON=N" + "'" + SqlText(this.ERR_REASON) + "', ERR_TODO=N" + "'" + SqlText(this.ERR_TODO) + "'" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ERR_ID=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		
 		public void UPDATE(string IDValue, SqlConnection myConn)
@@ -383,7 +383,7 @@ SqlConnection myConn = null;
 		
 		public SYS_AIERROR GETOBJECT(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			DataSet ds = clsDalADO.GetDataSet("SELECT ERR_ID, ERR_FORMNAME, ERR_CLICKNAME, ERR_DEF_BEFOR, ERR_DEF_AFTER, ERR_REASON, ERR_TODO " + "FROM SYS_AIERROR WITH (NOLOCK) ", myConn, objTRANS);
+			DataSet ds = clsDalADO.GetDataSet("SELECT ERR_ID, ERR_FORMNAME, ERR_CLICKNAME, ERR_DEF_BEFOR, ERR_DEF_AFTER, ERR_REASON, ERR_TODO " + "FROM SYS_AIERROR WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : "WHERE ERR_ID=@ID"), clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
 			if (ds.Tables[0].Rows.Count > 0) {
 				clsAll.DataRow2Object(ds.Tables[0].Rows[0], this);
 			}
@@ -392,7 +392,7 @@ SqlConnection myConn = null;
 		
 		public SYS_AIERROR GETOBJECT_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			DataSet ds = clsDalADO.GetDataSet("SELECT ERR_ID, ERR_FORMNAME, ERR_CLICKNAME, ERR_DEF_BEFOR, ERR_DEF_AFTER, ERR_REASON, ERR_TODO " + "FROM " + TableName + " WITH (NOLOCK) ", myConn, objTRANS);
+			DataSet ds = clsDalADO.GetDataSet("SELECT ERR_ID, ERR_FORMNAME, ERR_CLICKNAME, ERR_DEF_BEFOR, ERR_DEF_AFTER, ERR_REASON, ERR_TODO " + "FROM " + TableName + " WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : "WHERE ERR_ID=@ID"), clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
 			if (ds.Tables[0].Rows.Count > 0) {
 				clsAll.DataRow2Object(ds.Tables[0].Rows[0], this);
 			}
@@ -818,12 +818,12 @@ SqlConnection myConn = null;
 		
 		public int GETMAX(string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			return Convert.ToInt32(clsDalADO.GetFValue("SELECT " + " FROM " + (string.IsNullOrEmpty(TableName) ? "SYS_AIERROR" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
+			return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(ERR_ID),0)+1 AS MAXID" + " FROM " + (string.IsNullOrEmpty(TableName) ? "SYS_AIERROR" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
 		}
 		
 		public int GETMAX(SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-			return Convert.ToInt32(clsDalADO.GetFValue("SELECT " + " FROM SYS_AIERROR WITH (NOLOCK)", myConn, objTRANS));
+			return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(ERR_ID),0)+1 AS MAXID" + " FROM SYS_AIERROR WITH (NOLOCK)", myConn, objTRANS));
 		}
 		
 		public int GETMAX(SqlConnection myConn)
