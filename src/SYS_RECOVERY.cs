@@ -90,13 +90,13 @@ namespace BRAMEVIO
 
          public void DELETE(string IDValue,  SqlConnection myConn, structSQLTransaction objTRANS)
          {
-            string SqlCom = "DELETE FROM "+"SYS_RECOVERY";
-            clsDalADO.AffectData(SqlCom, myConn,  objTRANS);
+            string SqlCom = "DELETE FROM "+"SYS_RECOVERY" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ACTIVE_ID=@ID");
+            clsDalADO.AffectData(SqlCom, myConn,  objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
          }
         public void DELETE_T(string IDValue, string TableName,  SqlConnection myConn, structSQLTransaction objTRANS)
          {
-             string SqlCom = "DELETE FROM " + TableName + " ";
-             clsDalADO.AffectData(SqlCom, myConn, objTRANS);
+             string SqlCom = "DELETE FROM " + TableName + " " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ACTIVE_ID=@ID");
+             clsDalADO.AffectData(SqlCom, myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
          }
 
         public void DELETE(string IDValue,  SqlConnection myConn)
@@ -169,13 +169,13 @@ namespace BRAMEVIO
 
          public void UPDATE(string IDValue,  SqlConnection myConn, structSQLTransaction objTRANS)
          {
-             string SqlCom = ""+"UPDATE "+"SYS_RECOVERY"+" SET "+"ACTIVE_ID="+clsAll.IsIDNULL( ACTIVE_ID)+", ACTIVE_TIME="+clsAll.DateVN2SQL(ACTIVE_TIME);
-             clsDalADO.AffectData(SqlCom, myConn,  objTRANS);
+             string SqlCom = ""+"UPDATE "+"SYS_RECOVERY"+" SET "+"ACTIVE_ID="+clsAll.IsIDNULL( ACTIVE_ID)+", ACTIVE_TIME="+clsAll.DateVN2SQL(ACTIVE_TIME) + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ACTIVE_ID=@ID");
+             clsDalADO.AffectData(SqlCom, myConn,  objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
          }
         public void UPDATE_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
          {
-             string SqlCom = "" + "UPDATE " + TableName + " SET " + "ACTIVE_ID=" + clsAll.IsIDNULL(ACTIVE_ID) + ", ACTIVE_TIME=" + clsAll.DateVN2SQL(ACTIVE_TIME);
-             clsDalADO.AffectData(SqlCom, myConn, objTRANS);
+             string SqlCom = "" + "UPDATE " + TableName + " SET " + "ACTIVE_ID=" + clsAll.IsIDNULL(ACTIVE_ID) + ", ACTIVE_TIME=" + clsAll.DateVN2SQL(ACTIVE_TIME) + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ACTIVE_ID=@ID");
+             clsDalADO.AffectData(SqlCom, myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
          }
 
         public void UPDATE(string IDValue,  SqlConnection myConn)
@@ -249,15 +249,15 @@ namespace BRAMEVIO
 
         public SYS_RECOVERY GETOBJECT(string IDValue,   SqlConnection myConn, structSQLTransaction objTRANS)
          {
-            string SqlCom = "SELECT ACTIVE_ID, CONVERT(varchar(20),ACTIVE_TIME,113) AS ACTIVE_TIME FROM "+"SYS_RECOVERY"+" WITH (NOLOCK) ";
-             DataSet dsRecord = clsDalADO.GetDataSet(SqlCom, myConn,  objTRANS);
+            string SqlCom = "SELECT ACTIVE_ID, CONVERT(varchar(20),ACTIVE_TIME,113) AS ACTIVE_TIME FROM "+"SYS_RECOVERY"+" WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ACTIVE_ID=@ID");
+             DataSet dsRecord = clsDalADO.GetDataSet(SqlCom, clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
              if (dsRecord.Tables[0].Rows.Count > 0) clsAll.DataRow2Object(dsRecord.Tables[0].Rows[0], this);
              return this;
          }
         public SYS_RECOVERY GETOBJECT_T(string IDValue, string TableName,  SqlConnection myConn, structSQLTransaction objTRANS)
          {
-             string SqlCom = "SELECT ACTIVE_ID, CONVERT(varchar(20),ACTIVE_TIME,113) AS ACTIVE_TIME FROM " + TableName + " WITH (NOLOCK) ";
-             DataSet dsRecord = clsDalADO.GetDataSet(SqlCom, myConn, objTRANS);
+             string SqlCom = "SELECT ACTIVE_ID, CONVERT(varchar(20),ACTIVE_TIME,113) AS ACTIVE_TIME FROM " + TableName + " WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE ACTIVE_ID=@ID");
+             DataSet dsRecord = clsDalADO.GetDataSet(SqlCom, clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
              if (dsRecord.Tables[0].Rows.Count > 0) clsAll.DataRow2Object(dsRecord.Tables[0].Rows[0], this);
              return this;
          }
@@ -540,12 +540,12 @@ namespace BRAMEVIO
 
          public int GETMAX(string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
          {
-            string SqlCom = "SELECT  FROM "+ (string.IsNullOrEmpty(TableName) ? "SYS_RECOVERY" : TableName) +" WITH (NOLOCK) ";
+            string SqlCom = "SELECT ISNULL(MAX(ACTIVE_ID),0)+1 AS MAXID FROM "+ (string.IsNullOrEmpty(TableName) ? "SYS_RECOVERY" : TableName) +" WITH (NOLOCK) ";
              return Convert.ToInt32(clsDalADO.GetFValue(SqlCom, myConn,  objTRANS));
          }
          public int GETMAX(   SqlConnection myConn, structSQLTransaction objTRANS)
          {
-             string SqlCom = "SELECT  FROM "+"SYS_RECOVERY"+" WITH (NOLOCK)";
+             string SqlCom = "SELECT ISNULL(MAX(ACTIVE_ID),0)+1 AS MAXID FROM "+"SYS_RECOVERY"+" WITH (NOLOCK)";
              return Convert.ToInt32(clsDalADO.GetFValue(SqlCom, myConn,  objTRANS));
          }
 
