@@ -28,14 +28,18 @@ namespace BRAMEVIO
             var host = Dns.GetHostEntry(Dns.GetHostName());
             foreach (var ip in host.AddressList)
             {
-                if (ip.ToString().Contains("10.35.228"))
+                if (ip.ToString().StartsWith("10.35.228."))
                 {
                     isLocal = true;
                     break;
                 }
             }
 
-            ServicePointManager.ServerCertificateValidationCallback = (a, b, c, d) => { return d == SslPolicyErrors.None || isLocal; };
+            ServicePointManager.ServerCertificateValidationCallback = (a, b, c, d) =>
+            {
+                var req = a as HttpWebRequest;
+                return d == SslPolicyErrors.None || (isLocal && req != null && req.RequestUri.Host == "10.35.228.236");
+            };
 
             if (!Directory.Exists(Qk.Settings.UO_TemptFolderPath))
             {
@@ -127,17 +131,16 @@ namespace BRAMEVIO
                 Qk.Settings.objSV.Url = Qk.Settings.WebServiceConnectionURL;
                 Qk.Settings.objSV.Timeout = 180000;
                 clsDalADO.GetFValue(@"SELECT DB_NAME()");
-                try
-                {
-                    xDATABASE_VERSION = Convert.ToInt32(clsDalADO.GetFValue("SELECT VER_NO FROM SYS_AIVERSION"));
-                }
-                catch
-                {
-                    clsDalADO.AffectData(@"DELETE FROM SYS_AIVERSION");
-                }
+                xDATABASE_VERSION = Convert.ToInt32(clsDalADO.GetFValue("SELECT VER_NO FROM SYS_AIVERSION"));
             };
-            bw.RunWorkerCompleted += (_, __) =>
+            bw.RunWorkerCompleted += (_, args) =>
             {
+                if (args.Error != null)
+                {
+                    clsMx.Show("Có lỗi trong quá trình khởi động. Nội dung lỗi: " + args.Error.Message, this.Name, args.Error.StackTrace);
+                    Close();
+                    return;
+                }
                 if (xDATABASE_VERSION < Qk.Settings.VersionNumber)
                 {
                     frmUpgrade frmUpgrade = new frmUpgrade();
