@@ -158,7 +158,7 @@ namespace BRAMEVIO
                 // Screen coordinates come packed in lParam: low word is X, high word is Y. The
                 // short cast keeps negative X on monitors left of the primary one; the arithmetic
                 // shift keeps the sign of Y.
-                Point p = new Point((short)(lParam.ToInt32() & 0xFFFF), lParam.ToInt32() >> 16);
+                Point p = new Point((short)(unchecked((int)lParam.ToInt64()) & 0xFFFF), unchecked((int)lParam.ToInt64()) >> 16);
                 // Converting to window coordinates lets the grip and caption tests compare against
                 // RenderSize directly.
                 p = PointFromScreen(p);
