@@ -62,6 +62,7 @@ namespace BRAMEVIO
             {
                 strQuaySo = Say3Number(strNhom, bFlag) + SayGroup(++iNhom) + strQuaySo;
             }
+            if (strQuaySo.Length == 0) strQuaySo = Say1Number("0");
             string tmp = strQuaySo.Substring(0, 1).ToUpper();
             strQuaySo = tmp + strQuaySo.Substring(1);
             return strQuaySo;
@@ -516,7 +517,8 @@ namespace BRAMEVIO
                 DateTime result;
                 if (!DateTime.TryParse(xdate, new CultureInfo("vi-VN"), DateTimeStyles.NoCurrentDateDefault, out result))
                 {
-                    DateTime.TryParse(xdate, new CultureInfo("en-US"), DateTimeStyles.NoCurrentDateDefault, out result);
+                    if (!DateTime.TryParse(xdate, new CultureInfo("en-US"), DateTimeStyles.NoCurrentDateDefault, out result))
+                        return null;
                 }
                 return result;
             }
@@ -1035,25 +1037,25 @@ namespace BRAMEVIO
             string[] myArrayA = {
                                 "Í","Æ","Ì","Ó","Ò","ó","ò","ì","í","aù","aû","aø","aõ","aï","aê",
 								"aé","aè","aè","aü","aë","aâ","aá","aå","aà","aã","aä","où","oû","oø",
-								"oõ","oï","ô","ôù","ôû","ôø","ôõ","ôï","oâ","oá","oå","oà","oã","oä",
+								"oõ","oï","ôù","ôû","ôø","ôõ","ôï","ô","oâ","oá","oå","oà","oã","oä",
 								"eù","eû","eø","eõ","eï","eâ","eá","eå","eà","eã","eä","uù","uû","uø",
-								"uõ","uï","ö","öù","öû","öø","öõ","öï","æ","yù","yû","yø","yõ","î",
+								"uõ","uï","öù","öû","öø","öõ","öï","ö","æ","yù","yû","yø","yõ","î",
 								"AÙ","AÛ","AØ","AÕ","AÏ","AÊ","AÉ","AÚ","AÈ","AÜ","AË","AÂ","AÁ","AÅ",
-								"AÀ","AÃ","AÄ","OÙ","OÛ","OØ","OÕ","OÏ","Ô","ÔÙ","ÔÛ","ÔØ","ÔÕ","ÔÏ",
+								"AÀ","AÃ","AÄ","OÙ","OÛ","OØ","OÕ","OÏ","ÔÙ","ÔÛ","ÔØ","ÔÕ","ÔÏ","Ô",
 								"OÂ","OÁ","OÅ","OÀ","OÃ","OÄ","EÙ","EÛ","EØ","EÕ","EÏ","EÂ","EÁ","EÅ",
-								"EÀ","EÃ","EÄ","UÙ","UÛ","UØ","UÕ","UÏ","Ö","ÖÙ","ÖÛ","ÖØ","ÖÕ","ÖÏ",
+								"EÀ","EÃ","EÄ","UÙ","UÛ","UØ","UÕ","UÏ","ÖÙ","ÖÛ","ÖØ","ÖÕ","ÖÏ","Ö",
 								"YÙ","YÛ","YØ","YÕ","Î","ñ","Ñ"
 								};
             string[] myArrayB = {
                                 "Í","Ỉ","Ì","Ĩ","Ị","ĩ","ị","ì","í","á","ả","à","ã","ạ","ă",
 								"ắ","ẳ","ằ","ẵ","ặ","â","ấ","ẩ","ầ","ẫ","ậ","ó","ỏ","ò",
-								"õ","ọ","ơ","ớ","ở","ờ","ỡ","ợ","ô","ố","ổ","ồ","ỗ","ộ",
+								"õ","ọ","ớ","ở","ờ","ỡ","ợ","ơ","ô","ố","ổ","ồ","ỗ","ộ",
 								"é","ẻ","è","ẽ","ẹ","ê","ế","ể","ề","ễ","ệ","ú","ủ","ù",
-								"ũ","ụ","ư","ứ","ử","ừ","ữ","ự","ỉ","ý","ỷ","ỳ","ỹ","ỵ",
+								"ũ","ụ","ứ","ử","ừ","ữ","ự","ư","ỉ","ý","ỷ","ỳ","ỹ","ỵ",
 								"Á","Ả","À","Ã","Ạ","Ă","Ắ","Ẳ","Ằ","Ẵ","Ặ","Â","Ấ","Ẩ",
-								"Ầ","Ẫ","Ậ","Ó","Ỏ","Ò","Õ","Ọ","Ơ","Ớ","Ở","Ờ","Ỡ","Ợ",
+								"Ầ","Ẫ","Ậ","Ó","Ỏ","Ò","Õ","Ọ","Ớ","Ở","Ờ","Ỡ","Ợ","Ơ",
 								"Ô","Ố","Ổ","Ồ","Ỗ","Ộ","É","Ẻ","È","Ẽ","Ẹ","Ê","Ế","Ể",
-								"Ề","Ễ","Ệ","Ú","Ủ","Ù","Ũ","Ụ","Ư","Ứ","Ử","Ừ","Ữ","Ự",
+								"Ề","Ễ","Ệ","Ú","Ủ","Ù","Ũ","Ụ","Ứ","Ử","Ừ","Ữ","Ự","Ư",
 								"Ý","Ỷ","Ỳ","Ỹ","Ỵ","đ","Đ"
                                 };
             if (string.IsNullOrEmpty(xINPUT)) return "";
@@ -1087,13 +1089,13 @@ namespace BRAMEVIO
             try
             {
                 File.Delete(Path.GetFullPath(Application.StartupPath) + "\\compress.config");
-                FileStream FileSwap = new FileStream("compress.config", FileMode.Create, FileAccess.Write);
+                FileStream FileSwap = new FileStream(Path.GetFullPath(Application.StartupPath) + "\\compress.config", FileMode.Create, FileAccess.Write);
                 MemoryStream resourcesPresentation = new MemoryStream(BRAMEVIO.Properties.Resources.compress, true);
                 resourcesPresentation.WriteTo(FileSwap);
                 resourcesPresentation.Flush();
                 resourcesPresentation.Close();
                 FileSwap.Close();
-                string CommandLine = Path.GetFullPath(Application.StartupPath) + "\\compress.config e -ep " + myZIPFilePath + " " + myXMLFilePath + " /o+";
+                string CommandLine = "\"" + Path.GetFullPath(Application.StartupPath) + "\\compress.config\" e -ep \"" + myZIPFilePath + "\" \"" + myXMLFilePath + "\" /o+";
                 Interaction.Shell(CommandLine, AppWinStyle.Hide, true, 100000);
                 File.Delete(Path.GetFullPath(Application.StartupPath) + "\\compress.config");
             }
@@ -1197,7 +1199,7 @@ namespace BRAMEVIO
         public static Object ConvertData(object source, Type typ)
         {
             if (source == null || source == DBNull.Value)
-                return "";
+                return typ.IsValueType ? (Nullable.GetUnderlyingType(typ) == null ? Activator.CreateInstance(typ) : null) : "";
             switch (typ.Name.ToLower())
             {
                 case "int?":
