@@ -46,7 +46,7 @@ namespace BRAMEVIO
                 }
                 else if (objGRD.Columns[fieldName].ValueType.Name == "DateTime") //------DATETIME
                 {
-                    X.Filter = fieldName + " = '#" + clsAll.DateVN2US(fieldVal) + "#'";
+                    X.Filter = fieldName + " = #" + clsAll.DateVN2US(fieldVal) + "#";
                 }
                 else //-------STRING
                 {
@@ -116,17 +116,17 @@ namespace BRAMEVIO
                     {
                         if (fieldVal.Substring(0, 5) == "00/00")
                         {
-                            X.Filter = "" + fieldName + " >= '#" + clsAll.DateVN2US(fieldVal.Replace("00/00", "01/01")) + "#' AND " + fieldName + " <= '#" + clsAll.DateVN2US(fieldVal.Replace("00/00", "31/12")) + "#'";
+                            X.Filter = "" + fieldName + " >= #" + clsAll.DateVN2US(fieldVal.Replace("00/00", "01/01")) + "# AND " + fieldName + " <= #" + clsAll.DateVN2US(fieldVal.Replace("00/00", "31/12")) + "#";
                         }
                         else if (fieldVal.Substring(0, 2) == "00")
                         {
                             string N = System.DateTime.DaysInMonth(Convert.ToInt32(fieldVal.Substring(6, 4)), Convert.ToInt32(fieldVal.Substring(3, 2))).ToString("0#");
 
-                            X.Filter = "" + fieldName + " >= '#" + clsAll.DateVN2US(fieldVal.Replace("00", "01")) + "#' AND " + fieldName + " <= '#" + clsAll.DateVN2US(fieldVal.Replace("00", N)) + "#'";
+                            X.Filter = "" + fieldName + " >= #" + clsAll.DateVN2US("01" + fieldVal.Substring(2)) + "# AND " + fieldName + " <= #" + clsAll.DateVN2US(N + fieldVal.Substring(2)) + "#";
                         }
                         else
                         {
-                            X.Filter = "" + fieldName + " " + P_COMPARE + " '#" + clsAll.DateVN2US(fieldVal.Trim()) + "#'";
+                            X.Filter = "" + fieldName + " " + P_COMPARE + " #" + clsAll.DateVN2US(fieldVal.Trim()) + "#";
                         }
                     }
                     else//-------SWITCH STRING
