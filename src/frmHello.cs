@@ -86,6 +86,7 @@ namespace BRAMEVIO
                 {
                     LOAD_CONFIG_FORM();
                     this.Dispose();
+                    return;
                 }
                 else
                 {
@@ -122,6 +123,7 @@ namespace BRAMEVIO
             {
                 clsMx.Show("Không thể giải phóng tài nguyên để chạy chương trình. Bạn không thể sử dụng chương trình trực tiếp trên các thiết bị lưu trữ chỉ đọc như CD, DVD,...hoặc ổ đĩa lưu trữ phần mềm bị đầy. Đề nghị copy file BRAMEVIO.EXE sang một vị trí khác trên máy tính để thực hiện lại! " + err.Message);
                 Application.Exit();
+                return;
             }
             KETNOI_CSDL();
         }
@@ -220,12 +222,15 @@ namespace BRAMEVIO
                          clsDalADO.GetFValue("SELECT VER_NO FROM SYS_AIVERSION")
                          );
             }
-            catch
+            catch (FormatException)
             {
-                // When the version can't be read, the table is emptied and _DBVersion stays 0, so
+                // When the stored version is not a number, the table is emptied and _DBVersion stays 0, so
                 // the error branch below runs. If this delete throws too, the exception reaches
                 // the catch in KETNOI_CSDL.
                 clsDalADO.AffectData("DELETE FROM SYS_AIVERSION");
+            }
+            catch
+            {
             }
             // 0 means the version could not be read or is not configured. Any positive value is
             // compared with the program version.
