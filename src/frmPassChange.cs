@@ -47,7 +47,8 @@ namespace BRAMEVIO
                     return;
                 }
 
-                user.UNION_LOGIN_PASS = clsSecurity.GetMD5(txtPass1.Text);
+                if (txtPass1.Text.Trim() != "")
+                    user.UNION_LOGIN_PASS = clsSecurity.GetMD5(txtPass1.Text);
                                                 
             }
 
