@@ -670,7 +670,7 @@ namespace BRAMEVIO
                 {
                     // CreateGraphics draws outside the Paint cycle, so the next normal paint
                     // replaces this face. Failures such as a destroyed handle are swallowed.
-                    onDrawControl(this.CreateGraphics());
+                    using (Graphics g = this.CreateGraphics()) onDrawControl(g);
                 }
                 catch {
                 }
@@ -691,7 +691,7 @@ namespace BRAMEVIO
         {
             try
             {
-                onDrawControl(this.CreateGraphics());
+                using (Graphics g = this.CreateGraphics()) onDrawControl(g);
                 timer2.Enabled = false;
             }
             catch { }
