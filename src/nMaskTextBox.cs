@@ -447,6 +447,7 @@ namespace BRAMEVIO
                                         // inside the client area.
                                         g.DrawRectangle(p, this.ClientRectangle.Left, this.ClientRectangle.Top, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1);
                                     }
+                                    g.Dispose();
                                 }
                                 else
                                     clsMx.Show("Ô nhập liệu này không mở chế độ neo thông tin bằng phím F10. Để ý! những ô có mở chế độ neo thông tin sẽ có 1 CHẤM NHỎ MÀU ĐỎ tại góc trên bên trái.", eAlertType.CanhBao);
@@ -541,9 +542,9 @@ namespace BRAMEVIO
             }
 
             // The comparison runs only when both boxes have text and neither is an empty date
-            // mask. The other box is tested against the full date-time empty layout, but this box
-            // is tested against the shorter one.
-            if (this.xCompare != null && !string.IsNullOrEmpty(this.xCompare.Text) && !string.IsNullOrEmpty(this.Text) && string.Compare(this.xCompare.Text.Trim(), "/  /") != 0 && string.Compare(this.Text.Trim(), "/  /") != 0 && string.Compare(this.xCompare.Text.Replace("h",":").Trim(), "/  /       :  :") != 0 && string.Compare(this.Text.Replace("h",":").Trim(), "/  /       :") != 0)
+            // mask. Each box is tested against both the date-time and the date-hour empty
+            // layouts.
+            if (this.xCompare != null && !string.IsNullOrEmpty(this.xCompare.Text) && !string.IsNullOrEmpty(this.Text) && string.Compare(this.xCompare.Text.Trim(), "/  /") != 0 && string.Compare(this.Text.Trim(), "/  /") != 0 && string.Compare(this.xCompare.Text.Replace("h",":").Trim(), "/  /       :  :") != 0 && string.Compare(this.xCompare.Text.Replace("h",":").Trim(), "/  /       :") != 0 && string.Compare(this.Text.Replace("h",":").Trim(), "/  /       :  :") != 0 && string.Compare(this.Text.Replace("h",":").Trim(), "/  /       :") != 0)
             {
                 DateTime? dTemp;
                 Boolean xempt = false;
@@ -683,8 +684,8 @@ namespace BRAMEVIO
                 case 0x133: //WM_CTLCOLOREDIT
                     // The border is drawn again on every paint and on every WM_CTLCOLOREDIT,
                     // because the edit control repaints its own area and would cover it.
-                    Graphics g = Graphics.FromHwnd(Handle);
-                    if(this.ViềnKiểu) DrawBorder(g);
+                    using (Graphics g = Graphics.FromHwnd(Handle))
+                        if(this.ViềnKiểu) DrawBorder(g);
                     break;
             }
         }
