@@ -97,8 +97,8 @@ namespace BRAMEVIO
                     {
                         // Drawing happens only when KẻViềnTrênDưới is on; KẻThêmViềnDọc on its own
                         // draws nothing.
-                        Graphics g = Graphics.FromHwnd(Handle);
-                        DrawBorder(g);
+                        using (Graphics g = Graphics.FromHwnd(Handle))
+                            DrawBorder(g);
                     }
                     break;
             }
