@@ -58,8 +58,10 @@ namespace BRAMEVIO
                 case 0x133:
                     // This Graphics is taken from the window handle, not from a paint event, so it
                     // covers the whole client area with no clipping.
-                    Graphics g = Graphics.FromHwnd(this.Handle);
-                    if (xBorder) DrawBorder(g);
+                    using (Graphics g = Graphics.FromHwnd(this.Handle))
+                    {
+                        if (xBorder) DrawBorder(g);
+                    }
                     break;
             }
         }
