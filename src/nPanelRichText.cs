@@ -71,8 +71,8 @@ namespace BRAMEVIO
                 case 0x133:
                     // The Graphics from the window handle is not limited to the invalidated
                     // region, so the border is drawn in full on every paint.
-                    Graphics g = Graphics.FromHwnd(this.Handle);
-                    if (xBorder) DrawBorder(g);
+                    using (Graphics g = Graphics.FromHwnd(this.Handle))
+                        if (xBorder) DrawBorder(g);
                     break;
             }
         }
