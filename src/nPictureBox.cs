@@ -122,8 +122,10 @@ namespace BRAMEVIO
                     // which create it on every paint message.
                     if (xBorder)
                     {
-                        Graphics g = Graphics.FromHwnd(this.Handle);
-                        DrawBorder(g);
+                        using (Graphics g = Graphics.FromHwnd(this.Handle))
+                        {
+                            DrawBorder(g);
+                        }
                     }
                     break;
             }
