@@ -171,8 +171,10 @@ namespace BRAMEVIO
                    case 0x0133:
                       if (this.ViềnKiểu == true)
                         {
-                            Graphics g = Graphics.FromHwnd(this.Handle);
-                            DrawBorder(g);
+                            using (Graphics g = Graphics.FromHwnd(this.Handle))
+                            {
+                                DrawBorder(g);
+                            }
                         }
                         break;
             }
