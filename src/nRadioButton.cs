@@ -119,8 +119,8 @@ namespace BRAMEVIO
 			{
 				case 0x000F:   // WM_PAINT
 				case 0x0133:
-					Graphics g=Graphics.FromHwnd(this.Handle);
-					if (this.ViềnKiểu==true) DrawBorder(g);
+					using (Graphics g=Graphics.FromHwnd(this.Handle))
+						if (this.ViềnKiểu==true) DrawBorder(g);
 					break;
 			}
 		}
