@@ -24,8 +24,8 @@ namespace BRAMEVIO
                 case 0x0F:// WM_PAINT
                 // The border is also redrawn for message 0x133 as well as WM_PAINT.
                 case 0x133:
-                    Graphics g = Graphics.FromHwnd(this.Handle);
-                    DrawBorder(g);
+                    using (Graphics g = Graphics.FromHwnd(this.Handle))
+                        DrawBorder(g);
                     break;
             }
         }
