@@ -144,7 +144,7 @@ namespace BRAMEVIO
 
             public void INSERT(System.Data.SqlClient.SqlConnection myConn, structSQLTransaction objTRANS)
             {
-                clsDalADO.AffectData("INSERT INTO sysdiagrams (name, principal_id, diagram_id, version, definition) VALUES(N'" + SqlText(this.name) + "', " + clsAll.IsDBNULL(this.principal_id, 3) + ", " + clsAll.IsDBNULL(this.diagram_id, 3) + ", " + clsAll.IsDBNULL(this.version, 3) + ", @definition)", myConn, objTRANS, this.Parameters());
+                clsDalADO.AffectData("INSERT INTO sysdiagrams (name, principal_id, version, definition) VALUES(N'" + SqlText(this.name) + "', " + clsAll.IsDBNULL(this.principal_id, 3) + ", " + clsAll.IsDBNULL(this.version, 3) + ", @definition)", myConn, objTRANS, this.Parameters());
             }
 
             public void INSERT_T(string TableName, System.Data.SqlClient.SqlConnection myConn, structSQLTransaction objTRANS)
@@ -306,7 +306,7 @@ namespace BRAMEVIO
 
             public void UPDATE(string IDValue, System.Data.SqlClient.SqlConnection myConn, structSQLTransaction objTRANS)
             {
-                clsDalADO.AffectData("UPDATE sysdiagrams SET name=N'" + SqlText(this.name) + "', principal_id=" + clsAll.IsDBNULL(this.principal_id, 3) + ", diagram_id=" + clsAll.IsDBNULL(this.diagram_id, 3) + ", version=" + clsAll.IsDBNULL(this.version, 3) + ", definition=@definition WHERE diagram_id = N'" + SqlText((!string.IsNullOrEmpty(IDValue) && !(IDValue == "0")) ? IDValue : this.diagram_id) + "'", myConn, objTRANS, this.Parameters());
+                clsDalADO.AffectData("UPDATE sysdiagrams SET name=N'" + SqlText(this.name) + "', principal_id=" + clsAll.IsDBNULL(this.principal_id, 3) + ", version=" + clsAll.IsDBNULL(this.version, 3) + ", definition=@definition WHERE diagram_id = N'" + SqlText((!string.IsNullOrEmpty(IDValue) && !(IDValue == "0")) ? IDValue : this.diagram_id) + "'", myConn, objTRANS, this.Parameters());
             }
                 
             public void UPDATE_T(string IDValue,string TableName, System.Data.SqlClient.SqlConnection myConn, structSQLTransaction objTRANS)
