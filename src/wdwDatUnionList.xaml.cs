@@ -182,7 +182,7 @@ namespace BRAMEVIO
                 {
                     HIARACHY_GETID(xSELECTED_NODE);
                 }
-                int pSize = int.Parse(txtPageSize.Text);
+                int pSize = Math.Max(1, int.Parse(txtPageSize.Text));
                 // ROW_NUMBER starts at 1. Page 3 with size 20 keeps STT 41 to 60 (STT > 40 and STT
                 // <= 60).
                 int startIndex = ((pageIndex - 1) * pSize);
@@ -272,10 +272,10 @@ namespace BRAMEVIO
 
         private void TxtPageSize_OnKeyDown(object sender, KeyEventArgs e)
         {
-            // Enter reloads from page 1. Other keys pass only when their name is a substring of
-            // the digit key list.
+            // Enter reloads from page 1. Other keys pass only when they are the digit keys D0
+            // to D9.
             if (e.Key == Key.Return) LOAD_DATA(true);
-            else e.Handled = (!"D1D2D3D4D5D6D7D8D9D0".Contains(e.Key.ToString()));
+            else e.Handled = !(e.Key >= Key.D0 && e.Key <= Key.D9);
         }
 
         private void BtnGridOption_OnMouseDown(object sender, MouseButtonEventArgs e)
