@@ -361,7 +361,7 @@ namespace BRAMEVIO
                     // Always added, so the WHERE clause is never empty even with no other filter.
                     lstCondition.Add("UNION_ID IN (" + string.Join(",", xSELECTED_IDS.Select(p => "'" + SqlEscape(p) + "'")) + ")");
                     string condition = " WHERE " + string.Join(" AND ", lstCondition);
-                    int pageSize = int.Parse(txtPageSize.Text);
+                    int pageSize = Math.Max(1, int.Parse(txtPageSize.Text));
                     // Rows are kept where STT is in (from_item, to_item]. Page 3 with size 20
                     // gives from 40, to 60, so rows 41–60.
                     int from_item = (pageIndex - 1)*pageSize;
@@ -477,9 +477,9 @@ namespace BRAMEVIO
             }
             else
             {
-                // Keys are checked by their Key enum name against the top-row digit names D0–D9.
-                // Any key whose name is not found in that string is swallowed.
-                e.Handled = !"D1D2D3D4D5D6D7D8D9D0".Contains(e.Key.ToString());
+                // Keys are checked against the top-row digit keys D0–D9.
+                // Any other key is swallowed.
+                e.Handled = !(e.Key >= Key.D0 && e.Key <= Key.D9);
             }
         }
 
