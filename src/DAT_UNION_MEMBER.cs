@@ -722,12 +722,12 @@ namespace BRAMEVIO
         #region GETMAX
         public int GETMAX(string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            int Result_Value = Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(MEM_ID),0)+1 AS MAXID FROM " + (string.IsNullOrEmpty(TableName) ? "DAT_UNION_MEMBER" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
+            int Result_Value = Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM " + (string.IsNullOrEmpty(TableName) ? "DAT_UNION_MEMBER" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
             return Result_Value;
         }
         public int GETMAX(SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            int Result_Value = Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(MEM_ID),0)+1 AS MAXID FROM DAT_UNION_MEMBER WITH (NOLOCK)", myConn, objTRANS));
+            int Result_Value = Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM DAT_UNION_MEMBER WITH (NOLOCK)", myConn, objTRANS));
             return Result_Value;
         }
         public int GETMAX(SqlConnection myConn)
