@@ -90,10 +90,10 @@ namespace BRAMEVIO
 			SqlConnection myConn = null; INSERT_T(TableName, myConn, obj_structSQLTransaction); }
 		// Method DELETE For dataBase:SQL
 		public void DELETE(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS){
-			clsDalADO.AffectData("DELETE FROM SYS_NULL", myConn, objTRANS); }
+			clsDalADO.AffectData("DELETE FROM SYS_NULL" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE X=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) }); }
 		// Method DELETE For dataBase:SQL, with table name.
 		public void DELETE_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS){
-			clsDalADO.AffectData("DELETE FROM " + TableName + " ", myConn, objTRANS); }
+			clsDalADO.AffectData("DELETE FROM " + TableName + " " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE X=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) }); }
 		// Method DELETE For dataBase:SQL, with variable SqlConnection
 		public void DELETE(string IDValue, SqlConnection myConn){
 			structSQLTransaction obj_structSQLTransaction = new structSQLTransaction();
@@ -154,10 +154,10 @@ namespace BRAMEVIO
 			SqlConnection myConn = null; DELETE_T(string.Empty, TableName, myConn, obj_structSQLTransaction); }
 		// Method UPDATE For dataBase:SQL
 		public void UPDATE(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS){
-			clsDalADO.AffectData("UPDATE SYS_NULL SET X=N'" + (X ?? string.Empty).Replace("'", "''") + "'" + ", Y=" + clsAll.IsDBNULL(Y, 3), myConn, objTRANS); }
+			clsDalADO.AffectData("UPDATE SYS_NULL SET X=N'" + (X ?? string.Empty).Replace("'", "''") + "'" + ", Y=" + clsAll.IsDBNULL(Y, 3) + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE X=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) }); }
 		// Method UPDATE For dataBase:SQL, with table name.
 		public void UPDATE_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS){
-			clsDalADO.AffectData("UPDATE " + TableName + " SET X=N'" + (X ?? string.Empty).Replace("'", "''") + "'" + ", Y=" + clsAll.IsDBNULL(Y, 3), myConn, objTRANS); }
+			clsDalADO.AffectData("UPDATE " + TableName + " SET X=N'" + (X ?? string.Empty).Replace("'", "''") + "'" + ", Y=" + clsAll.IsDBNULL(Y, 3) + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE X=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) }); }
 		// Method UPDATE For dataBase:SQL, with variable SqlConnection
 		public void UPDATE(string IDValue, SqlConnection myConn){
 			structSQLTransaction obj_structSQLTransaction = new structSQLTransaction();
@@ -219,14 +219,14 @@ namespace BRAMEVIO
 		// ----------------- CRUD SELECT FOR SYS_NULL -----------------
 		// Method GETOBJECT For dataBase:SQL
 		public SYS_NULL GETOBJECT(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS) {
-			DataSet DS = clsDalADO.GetDataSet("SELECT X, Y FROM SYS_NULL WITH (NOLOCK) ", myConn, objTRANS);
+			DataSet DS = clsDalADO.GetDataSet("SELECT X, Y FROM SYS_NULL WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE X=@ID"), clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
 			if(DS.Tables[0].Rows.Count > 0) {
 				clsAll.DataRow2Object(DS.Tables[0].Rows[0], this);
 			}
 			return this; }
 		// Method GETOBJECT For dataBase:SQL, with table name.
 		public SYS_NULL GETOBJECT_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS) {
-			DataSet DS = clsDalADO.GetDataSet("SELECT X, Y FROM " + TableName + " WITH (NOLOCK) ", myConn, objTRANS);
+			DataSet DS = clsDalADO.GetDataSet("SELECT X, Y FROM " + TableName + " WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE X=@ID"), clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
 			if(DS.Tables[0].Rows.Count > 0) {
 				clsAll.DataRow2Object(DS.Tables[0].Rows[0], this);
 			}
