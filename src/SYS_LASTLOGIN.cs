@@ -90,12 +90,12 @@ INSERT_T(TableName,myConn, objTRANS);
 //DELETE
 		public void DELETE(string IDValue,SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-		clsDalADO.AffectData("DELETE FROM SYS_LASTLOGIN", myConn, objTRANS);
+		clsDalADO.AffectData("DELETE FROM SYS_LASTLOGIN" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE LOGIN_COMPUTER=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		public void DELETE_T(string IDValue, string TableName,
 SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-		clsDalADO.AffectData("DELETE FROM "+ TableName +" ", myConn, objTRANS);
+		clsDalADO.AffectData("DELETE FROM "+ TableName +" " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE LOGIN_COMPUTER=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		public void DELETE(string IDValue,SqlConnection myConn)
 		{
@@ -175,12 +175,12 @@ DELETE_T(string.Empty, TableName,myConn, objTRANS);
 //UPDATE
 		public void UPDATE(string IDValue,SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-		clsDalADO.AffectData("UPDATE SYS_LASTLOGIN SET LOGIN_COMPUTER=N'" + SqlText(LOGIN_COMPUTER) + "', LOGIN_HDD=N'" + SqlText(LOGIN_HDD) + "', USER_NAME=N'" + SqlText(USER_NAME) + "'", myConn, objTRANS);
+		clsDalADO.AffectData("UPDATE SYS_LASTLOGIN SET LOGIN_COMPUTER=N'" + SqlText(LOGIN_COMPUTER) + "', LOGIN_HDD=N'" + SqlText(LOGIN_HDD) + "', USER_NAME=N'" + SqlText(USER_NAME) + "'" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE LOGIN_COMPUTER=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		public void UPDATE_T(string IDValue, string TableName,
  SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-		clsDalADO.AffectData("UPDATE "+ TableName +" SET LOGIN_COMPUTER=N'" + SqlText(LOGIN_COMPUTER) + "', LOGIN_HDD=N'" + SqlText(LOGIN_HDD) + "', USER_NAME=N'" + SqlText(USER_NAME) + "'", myConn, objTRANS);
+		clsDalADO.AffectData("UPDATE "+ TableName +" SET LOGIN_COMPUTER=N'" + SqlText(LOGIN_COMPUTER) + "', LOGIN_HDD=N'" + SqlText(LOGIN_HDD) + "', USER_NAME=N'" + SqlText(USER_NAME) + "'" + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE LOGIN_COMPUTER=@ID"), myConn, objTRANS, new[] { clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue) });
 		}
 		public void UPDATE(string IDValue,SqlConnection myConn)
 		{
@@ -260,7 +260,7 @@ UPDATE_T(string.Empty, TableName,myConn, objTRANS);
 //GETOBJECT
 		public SYS_LASTLOGIN GETOBJECT(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-		DataSet dsData = clsDalADO.GetDataSet("SELECT LOGIN_COMPUTER, LOGIN_HDD, USER_NAME FROM SYS_LASTLOGIN WITH (NOLOCK) ", myConn, objTRANS);
+		DataSet dsData = clsDalADO.GetDataSet("SELECT LOGIN_COMPUTER, LOGIN_HDD, USER_NAME FROM SYS_LASTLOGIN WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE LOGIN_COMPUTER=@ID"), clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
 		if(dsData.Tables[0].Rows.Count > 0)
 		{
 		clsAll.DataRow2Object(dsData.Tables[0].Rows[0], this);
@@ -269,7 +269,7 @@ UPDATE_T(string.Empty, TableName,myConn, objTRANS);
 		}
 		public SYS_LASTLOGIN GETOBJECT_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
 		{
-		DataSet dsData = clsDalADO.GetDataSet("SELECT LOGIN_COMPUTER, LOGIN_HDD, USER_NAME FROM "+ TableName +" WITH (NOLOCK) ", myConn, objTRANS);
+		DataSet dsData = clsDalADO.GetDataSet("SELECT LOGIN_COMPUTER, LOGIN_HDD, USER_NAME FROM "+ TableName +" WITH (NOLOCK) " + (string.IsNullOrEmpty(IDValue) ? string.Empty : " WHERE LOGIN_COMPUTER=@ID"), clsDalADO.CreateParameter("ID", SqlDbType.NVarChar, IDValue));
 		if(dsData.Tables[0].Rows.Count > 0)
 		{
 		clsAll.DataRow2Object(dsData.Tables[0].Rows[0], this);
