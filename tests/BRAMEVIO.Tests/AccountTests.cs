@@ -56,6 +56,13 @@ namespace BRAMEVIO.Tests
                 Assert.Equal(clsSecurity.GetMD5("moi456"), Value("SELECT UNION_LOGIN_PASS FROM DAT_UNION WHERE UNION_ID = @ID", id));
                 Assert.Equal("Nguyễn Văn An", Value("SELECT UNION_CONTACT_NAME FROM DAT_UNION WHERE UNION_ID = @ID", id));
                 Assert.Equal("0901234567", Value("SELECT UNION_CONTACT_PHONE FROM DAT_UNION WHERE UNION_ID = @ID", id));
+
+                // With the new password left blank only the contact is saved.
+                Ui.Find<nTextBox>(f, "txtOldPass").Text = "moi456";
+                Ui.Find<nTextBox>(f, "txtPass1").Text = "";
+                Ui.Find<nTextBox>(f, "txtPass2").Text = "";
+                Ui.Answer("btnOKOnly", () => btnGHI.PerformClick());
+                Assert.Equal(clsSecurity.GetMD5("moi456"), Value("SELECT UNION_LOGIN_PASS FROM DAT_UNION WHERE UNION_ID = @ID", id));
             }
             finally
             {

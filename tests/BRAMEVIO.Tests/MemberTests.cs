@@ -270,5 +270,34 @@ namespace BRAMEVIO.Tests
             }
             finally { f.Close(); Cleanup(); }
         }
+
+        [Fact]
+        public void TheListIsFilteredByABirthDateOrItsMonth()
+        {
+            // A month is typed as 00/MM/yyyy; the year 2001 holds the "00" of the day.
+            foreach (string[] m in new[] { new[] { "9731", "Ba", "2001-03-15" }, new[] { "9732", "Bảy", "2001-07-20" }, new[] { "9733", "Ba sau", "2011-03-05" } })
+            {
+                Member(m[0], m[1]);
+                Sql("UPDATE DAT_UNION_MEMBER SET MEM_DATE_BIRTH = @P1 WHERE MEM_ID = @P0", m[0], m[2]);
+            }
+            frmDat_Union_Member f = Open();
+            try
+            {
+                nDataGridView grid = Ui.Find<nDataGridView>(f, "grdListData");
+                foreach (string[] c in new[] { new[] { "00/03/2001", "Ba" }, new[] { "20/07/2001", "Bảy" } })
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells["MEM_DATE_BIRTH"];
+                    Message f2 = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.F2, IntPtr.Zero);
+                    Ui.Modal<frmCellSearch>(() => grid.PreProcessMessage(ref f2), search =>
+                    {
+                        search.rBANG.Checked = true;
+                        search.txtValue.Text = c[0];
+                        search.DialogResult = DialogResult.No;
+                    });
+                    Assert.Equal(new[] { c[1] }, Ui.Column(grid, "MEM_FIRSTNAME"));
+                }
+            }
+            finally { f.Close(); Cleanup(); }
+        }
     }
 }
