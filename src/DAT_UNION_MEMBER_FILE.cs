@@ -784,12 +784,12 @@ namespace BRAMEVIO
 
         public int GETMAX(string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            return (int)Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM " + (string.IsNullOrEmpty(TableName) ? "DAT_UNION_MEMBER_FILE" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
+            return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM " + (string.IsNullOrEmpty(TableName) ? "DAT_UNION_MEMBER_FILE" : TableName) + " WITH (NOLOCK) ", myConn, objTRANS));
         }
 
         public int GETMAX(SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            return (int)Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM DAT_UNION_MEMBER_FILE WITH (NOLOCK)", myConn, objTRANS));
+            return Convert.ToInt32(clsDalADO.GetFValue("SELECT ISNULL(MAX(CAST(MEM_ID AS INT)),0)+1 AS MAXID FROM DAT_UNION_MEMBER_FILE WITH (NOLOCK)", myConn, objTRANS));
         }
 
         public int GETMAX(SqlConnection myConn)
