@@ -119,17 +119,17 @@ namespace BRAMEVIO
 
         public V1_SYS_LASTLOGIN GETOBJECT(string IDValue, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            DataSet dataSet = (DataSet)clsDalADO.GetDataSet("SELECT USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID FROM V1_SYS_LASTLOGIN WITH (NOLOCK)  WHERE USER_NAME = N'" + ((!string.IsNullOrEmpty(IDValue) && !(IDValue == "0") ? IDValue : this.USER_NAME) ?? string.Empty).Replace("'", "''") + "'", myConn,objTRANS);
+            DataSet dataSet = clsDalADO.GetDataSet("SELECT USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID FROM V1_SYS_LASTLOGIN WITH (NOLOCK)  WHERE USER_NAME = N'" + ((!string.IsNullOrEmpty(IDValue) && !(IDValue == "0") ? IDValue : this.USER_NAME) ?? string.Empty).Replace("'", "''") + "'", myConn,objTRANS);
             if (dataSet.Tables[0].Rows.Count > 0)
-                clsAll.DataRow2Object(dataSet.Tables[0].Rows[0], (object)this);
+                clsAll.DataRow2Object(dataSet.Tables[0].Rows[0], this);
             return this;
         }
 
         public V1_SYS_LASTLOGIN GETOBJECT_T(string IDValue, string TableName, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            DataSet dataSet = (DataSet)clsDalADO.GetDataSet("SELECT USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID FROM " + TableName + " WITH (NOLOCK)  WHERE USER_NAME = N'" + ((!string.IsNullOrEmpty(IDValue) && !(IDValue == "0") ? IDValue : this.USER_NAME) ?? string.Empty).Replace("'", "''") + "'", myConn,objTRANS);
+            DataSet dataSet = clsDalADO.GetDataSet("SELECT USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID FROM " + TableName + " WITH (NOLOCK)  WHERE USER_NAME = N'" + ((!string.IsNullOrEmpty(IDValue) && !(IDValue == "0") ? IDValue : this.USER_NAME) ?? string.Empty).Replace("'", "''") + "'", myConn,objTRANS);
             if (dataSet.Tables[0].Rows.Count > 0)
-                clsAll.DataRow2Object(dataSet.Tables[0].Rows[0], (object)this);
+                clsAll.DataRow2Object(dataSet.Tables[0].Rows[0], this);
             return this;
         }
 
@@ -229,7 +229,7 @@ namespace BRAMEVIO
 
         public DataTable GETLIST_TABLE(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            return ((DataSet)clsDalADO.GetDataSet("SELECT " + (string.IsNullOrEmpty(strFIELDS) ? (object)" USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID " : (object)strFIELDS) + " FROM V1_SYS_LASTLOGIN WITH (NOLOCK) " + (string.IsNullOrEmpty(strWHERE) ? string.Empty : strWHERE) + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY), myConn,objTRANS)).Tables[0];
+            return clsDalADO.GetDataSet("SELECT " + (string.IsNullOrEmpty(strFIELDS) ? " USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID " : strFIELDS) + " FROM V1_SYS_LASTLOGIN WITH (NOLOCK) " + (string.IsNullOrEmpty(strWHERE) ? string.Empty : strWHERE) + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY), myConn,objTRANS).Tables[0];
         }
 
         public DataTable GETLIST_TABLE(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn)
@@ -333,11 +333,11 @@ namespace BRAMEVIO
 
         public BindingSource GETLIST_BINDVIEW(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            DataSet dataSet = (DataSet)clsDalADO.GetDataSet("SELECT " + (string.IsNullOrEmpty(strFIELDS) ? (object)" USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID " : (object)strFIELDS) + " FROM V1_SYS_LASTLOGIN WITH (NOLOCK) " + (string.IsNullOrEmpty(strWHERE) ? string.Empty : strWHERE) + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY), myConn,objTRANS);
+            DataSet dataSet = clsDalADO.GetDataSet("SELECT " + (string.IsNullOrEmpty(strFIELDS) ? " USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID " : strFIELDS) + " FROM V1_SYS_LASTLOGIN WITH (NOLOCK) " + (string.IsNullOrEmpty(strWHERE) ? string.Empty : strWHERE) + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY), myConn,objTRANS);
             return new BindingSource()
             {
-                DataSource = (object)dataSet,
-                DataMember = ((DataTable)dataSet.Tables[0]).ToString()
+                DataSource = dataSet,
+                DataMember = dataSet.Tables[0].ToString()
             };
         }
 
@@ -442,12 +442,12 @@ namespace BRAMEVIO
 
         public BindingSource GETLIST_BINDBOX(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            DataSet dataSet = (DataSet)clsDalADO.GetDataSet("SELECT " + (string.IsNullOrEmpty(strFIELDS) ? (object)" USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID " : (object)strFIELDS) + " FROM V1_SYS_LASTLOGIN WITH (NOLOCK) " + (string.IsNullOrEmpty(strWHERE) ? string.Empty : strWHERE) + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY), myConn,objTRANS);
-            ((DataTable)dataSet.Tables[0]).Rows.InsertAt(((DataTable)dataSet.Tables[0]).NewRow(), 0);
+            DataSet dataSet = clsDalADO.GetDataSet("SELECT " + (string.IsNullOrEmpty(strFIELDS) ? " USER_NAME, LOGIN_HDD, LOGIN_COMPUTER, Expr1, UNION_ID " : strFIELDS) + " FROM V1_SYS_LASTLOGIN WITH (NOLOCK) " + (string.IsNullOrEmpty(strWHERE) ? string.Empty : strWHERE) + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY), myConn,objTRANS);
+            dataSet.Tables[0].Rows.InsertAt(dataSet.Tables[0].NewRow(), 0);
             return new BindingSource()
             {
-                DataSource = (object)dataSet,
-                DataMember = ((DataTable)dataSet.Tables[0]).ToString()
+                DataSource = dataSet,
+                DataMember = dataSet.Tables[0].ToString()
             };
         }
 
