@@ -255,12 +255,12 @@ namespace BRAMEVIO
         #region Các phương thức : GETLIST_TABLE, get data table
         public DataTable GETLIST_TABLE(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            DataSet xTASSET_CURRENCY = clsDalADO.GetDataSet("SELECT " 
+            DataSet MyData = clsDalADO.GetDataSet("SELECT " 
                                                              + (string.IsNullOrEmpty(strFIELDS) ? " UNION_ID, UNION_NAME, UNION_LOGIN_USER, UNION_USB_SERIAL " : strFIELDS)                                                              
                                                              + " FROM View_CAP2 WITH (NOLOCK) " 
                                                              + (string.IsNullOrEmpty(strWHERE)? string.Empty :strWHERE) 
                                                              + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY),myConn, objTRANS);
-            return xTASSET_CURRENCY.Tables[0];
+            return MyData.Tables[0];
         }
 
         public DataTable GETLIST_TABLE(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn)
@@ -358,7 +358,7 @@ namespace BRAMEVIO
         #region Các phương thức : GETLIST_BINDVIEW, hiển thị bảng
         public BindingSource GETLIST_BINDVIEW(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            DataSet xTASSET_CURRENCY = clsDalADO.GetDataSet("SELECT " 
+            DataSet MyData = clsDalADO.GetDataSet("SELECT " 
                                                              + (string.IsNullOrEmpty(strFIELDS) ? " UNION_ID, UNION_NAME, UNION_LOGIN_USER, UNION_USB_SERIAL " : strFIELDS)                                                              
                                                              + " FROM View_CAP2 WITH (NOLOCK) " 
                                                              + (string.IsNullOrEmpty(strWHERE)? string.Empty :strWHERE) 
@@ -366,8 +366,8 @@ namespace BRAMEVIO
            
             return new BindingSource
             {
-                DataSource = xTASSET_CURRENCY,
-                DataMember = xTASSET_CURRENCY.Tables[0].ToString()
+                DataSource = MyData,
+                DataMember = MyData.Tables[0].ToString()
             };
         }
 
@@ -466,16 +466,16 @@ namespace BRAMEVIO
         #region Các phương thức : GETLIST_BINDBOX
         public BindingSource GETLIST_BINDBOX(string strFIELDS, string strWHERE, string strORDERBY, SqlConnection myConn, structSQLTransaction objTRANS)
         {
-            DataSet xTASSET_CURRENCY = clsDalADO.GetDataSet("SELECT " 
+            DataSet MyData = clsDalADO.GetDataSet("SELECT " 
                                                              + (string.IsNullOrEmpty(strFIELDS) ? " UNION_ID, UNION_NAME, UNION_LOGIN_USER, UNION_USB_SERIAL " : strFIELDS)                                                              
                                                              + " FROM View_CAP2 WITH (NOLOCK) " 
                                                              + (string.IsNullOrEmpty(strWHERE)? string.Empty :strWHERE) 
                                                              + (string.IsNullOrEmpty(strORDERBY) ? string.Empty : strORDERBY),myConn, objTRANS);
-            xTASSET_CURRENCY.Tables[0].Rows.InsertAt(xTASSET_CURRENCY.Tables[0].NewRow(), 0);
+            MyData.Tables[0].Rows.InsertAt(MyData.Tables[0].NewRow(), 0);
             return new BindingSource
             {
-                DataSource = xTASSET_CURRENCY,
-                DataMember = xTASSET_CURRENCY.Tables[0].ToString()
+                DataSource = MyData,
+                DataMember = MyData.Tables[0].ToString()
             };
         }
 
