@@ -50,28 +50,28 @@ namespace BRAMEVIO
             }
             else
             {
-                LIST_PROVINCE lIST_PROVINCE = new LIST_PROVINCE();
+                LIST_PROVINCE Obj = new LIST_PROVINCE();
                 // A new ID comes from GETMAX on every save. In update mode it is replaced by
                 // EditID before UPDATE runs.
-                lIST_PROVINCE.PROV_ID = lIST_PROVINCE.GETMAX().ToString();
-                lIST_PROVINCE.PROV_NAME = txtTEN.Text;
+                Obj.PROV_ID = Obj.GETMAX().ToString();
+                Obj.PROV_NAME = txtTEN.Text;
                 // FocusID takes the ID as it stands here, before any update-mode replacement, and
                 // LOAD_DATA(false) reselects that row.
-                FocusID = lIST_PROVINCE.PROV_ID;
+                FocusID = Obj.PROV_ID;
                 try
                 {
                     // ChếĐộUpdate is set by SUA_DU_LIEU and cleared by LOAD_DATA(false), so it
                     // picks UPDATE only after an edit was started.
                     if (!btnGHI.ChếĐộUpdate)
                     {
-                        lIST_PROVINCE.INSERT();
+                        Obj.INSERT();
                         LOAD_DATA(false);
                         clsAll.ShowFlashMess("Ghi thông tin thành công!");
                     }
                     else
                     {
-                        lIST_PROVINCE.PROV_ID = EditID;
-                        lIST_PROVINCE.UPDATE();
+                        Obj.PROV_ID = EditID;
+                        Obj.UPDATE();
                         LOAD_DATA(false);
                         clsAll.ShowFlashMess("Ghi thông tin thành công!");
                     }
@@ -165,9 +165,9 @@ namespace BRAMEVIO
         {
             // This needs a current grid row. The double-click path checks RowCount first, but the
             // menu path calls it directly.
-            LIST_PROVINCE lIST_PROVINCE = new LIST_PROVINCE(grdListData.CurrentRow.Cells["PROV_ID"].Value.ToString());
-            txtTEN.Text = lIST_PROVINCE.PROV_NAME;
-            EditID = lIST_PROVINCE.PROV_ID;
+            LIST_PROVINCE Obj = new LIST_PROVINCE(grdListData.CurrentRow.Cells["PROV_ID"].Value.ToString());
+            txtTEN.Text = Obj.PROV_NAME;
+            EditID = Obj.PROV_ID;
             btnGHI.ChếĐộUpdate = true;
             txtTEN.Focus();
         }
@@ -202,16 +202,16 @@ namespace BRAMEVIO
             }
             else
             {
-                string s = grdListData.CurrentRow.Cells["PROV_ID"].Value.ToString().Trim();
-                string str2 = grdListData.CurrentRow.Cells["PROV_NAME"].Value.ToString().Trim();
-                DialogResult result = clsMx.Show("Bạn có chắc chắn xoá dữ liệu '" + str2 + "'?", eButtonType.CoKhong, "để xoá", "để không xoá");
+                string ID = grdListData.CurrentRow.Cells["PROV_ID"].Value.ToString().Trim();
+                string NoiDung = grdListData.CurrentRow.Cells["PROV_NAME"].Value.ToString().Trim();
+                DialogResult result = clsMx.Show("Bạn có chắc chắn xoá dữ liệu '" + NoiDung + "'?", eButtonType.CoKhong, "để xoá", "để không xoá");
                 if (result == DialogResult.Yes)
                 {
                     try
                     {
                         // Single quotes in the ID are doubled so the value stays inside the SQL
                         // string literal.
-                        clsDalADO.AffectData("DELETE FROM LIST_PROVINCE WHERE PROV_ID='" + s.Replace("'", "''") + "'");
+                        clsDalADO.AffectData("DELETE FROM LIST_PROVINCE WHERE PROV_ID='" + ID.Replace("'", "''") + "'");
                         // The row is taken out of the grid instead of reloading, so the name box
                         // and edit mode stay as they were.
                         grdListData.Rows.Remove(grdListData.CurrentRow);
