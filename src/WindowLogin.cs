@@ -38,7 +38,7 @@ namespace BRAMEVIO
             ServicePointManager.ServerCertificateValidationCallback = (a, b, c, d) =>
             {
                 var req = a as HttpWebRequest;
-                return d == SslPolicyErrors.None || (isLocal && req != null && req.RequestUri.Host == "10.35.228.236");
+                return d == SslPolicyErrors.None || (isLocal && req != null && req.RequestUri.Host == new Uri(Qk.Settings.WebServiceConnectionURL).Host);
             };
 
             if (!Directory.Exists(Qk.Settings.UO_TemptFolderPath))
