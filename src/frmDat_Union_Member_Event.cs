@@ -153,6 +153,8 @@ namespace BRAMEVIO
         {
             string ID = grdListData.CurrentRow.Cells["EVENT_ID"].Value.ToString();
             DAT_UNION_MEMBER_EVENT_FILE myObj = new DAT_UNION_MEMBER_EVENT_FILE(ID);
+            // An event without an attached file has nothing to open.
+            if (!(myObj.FILE_DATA is byte[])) return;
             string baseDir = Path.GetFullPath(Application.StartupPath);
             // The trailing separator makes the StartsWith check below reject a sibling folder.
             // Without it, a base of "C:\App" would also match "C:\App2\...".
@@ -191,6 +193,7 @@ namespace BRAMEVIO
             txtNGAYXULY.Text = "";
             txtSOQD.Text = "";
             txtGHICHU.Text = "";
+            path = "";
             btnGHI.ChếĐộUpdate = false;
             txtTEN.Focus();
         }

@@ -191,6 +191,47 @@ namespace BRAMEVIO.Tests
         }
 
         [Fact]
+        public void AFilePickedAndThenCancelledIsNotAttachedAndAnEventWithoutAFileOpensNothing()
+        {
+            SeedLists();
+            Member("9703", "C");
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(file, new byte[] { 7 });
+            frmDat_Union_Member f = Open();
+            try
+            {
+                Ui.Select(Ui.Find<nDataGridView>(f, "grdListData"), "MEM_FIRSTNAME", "C");
+                Dialog<frmDat_Union_Member_Event>(() => Click(f, "btnSUKIEN"), e =>
+                {
+                    foreach (string so in new[] { "QĐ-3", "QĐ-4" })
+                    {
+                        // The file name is typed into the open-file dialog, then Open is pressed.
+                        Ui.Modal<Form>(() => Click(e, "btnFILEDATA"), d =>
+                        {
+                            d.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = file;
+                            d.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                        });
+                        if (so == "QĐ-3") Click(e, "btnHUY");
+                        Pick(e, "cboLOAISUKIEN", 9601);
+                        Pick(e, "cboCAPQUYETDINH", 9601);
+                        Set(e, "txtSOQD", so);
+                        Set(e, "txtNGAYQD", "01/02/2020");
+                        Set(e, "txtNGAYXULY", "02/02/2020");
+                        Click(e, "btnGHI");
+                    }
+                    nDataGridView grid = Ui.Find<nDataGridView>(e, "grdListData");
+                    Ui.Select(grid, "EVENT_DOCCODE", "QĐ-3");
+                    Ui.Menu(grid, "&2");
+                });
+                const string Attached = "SELECT {0} FROM DAT_UNION_MEMBER_EVENT_FILE x JOIN DAT_UNION_MEMBER_EVENT v ON v.EVENT_ID = x.EVENT_ID WHERE v.MEM_ID = @P0";
+                Assert.Equal("1", Value(string.Format(Attached, "COUNT(*)"), "9703"));
+                Assert.Equal("QĐ-4", Value(string.Format(Attached, "v.EVENT_DOCCODE"), "9703"));
+                Assert.Equal(System.IO.Path.GetFileName(file), Value(string.Format(Attached, "x.FILE_NAME"), "9703"));
+            }
+            finally { f.Close(); Cleanup(); System.IO.File.Delete(file); }
+        }
+
+        [Fact]
         public void DeletingAMemberDeletesItsWholeRecordOnly()
         {
             Member("9711", "Xoá");
